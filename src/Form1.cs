@@ -1,0 +1,1115 @@
+using Gardeno.Oric;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.IO;
+using System.Drawing.Imaging;
+using System.Text.RegularExpressions;
+
+
+
+namespace orichir
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Event  Timer tick
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            // Counters advance once per tick: the byte cursor blinks on a 51-tick cycle and the
+            // screen blink on a 41-tick cycle, with blinktime true for the upper half (values 21
+            // to 40).
+            timerBlink1++;
+            timerBlinkOricScreen++;
+            if (timerBlink1 > 50) timerBlink1 = 0;
+                
+            if (timerBlinkOricScreen > 40) timerBlinkOricScreen = 0;
+                
+            if (timerBlinkOricScreen > 20)
+                {
+                    // This is assigned before the null check on oricGraf below, so oricGraf must
+                    // already exist when the timer first ticks.
+                    oricGraf.blinktime = true;
+                }
+            else oricGraf.blinktime = false;
+                
+            // Every overlay below is drawn into HiresScreenOriginalBitmap after DrawRam has
+            // refreshed it, so overlays never accumulate between ticks and are rebuilt from screen
+            // memory each time.
+            if (oricGraf != null)
+                {
+                    oricGraf.DrawRam();
+                    /* draw the cursor mouse if screen magnified not only hidden by pixel¨layer*/
+                   
+                    using (var gr = Graphics.FromImage(oricGraf.HiresScreenOriginalBitmap))
+                    {
+                        if (showGrid == true)
+                        {
+
+                            // The grid overlay marks 6x8 cells in a checkerboard: rows whose top
+                            // is a multiple of 16 shade the left cell of each 12-pixel pair and
+                            // the other rows shade the right one, so neighbouring cells alternate.
+                            SolidBrush semiTransBrush4 = new SolidBrush(Color.FromArgb(showGridIntencity, 0, 0, 255));
+                            
+                            for (int i = 0; i < oricGraf.oricHiresHeight; i += 8)
+                            {
+                                for (int j = 0; j < oricGraf.oricHiresWith; j += 12)
+                                {
+                                    if (i % 16 == 0)
+                                        gr.FillRectangle(semiTransBrush4, new Rectangle(j, i, 6, 8));
+                                    else gr.FillRectangle(semiTransBrush4,new Rectangle(j+6, i, 6, 8));
+                                }
+                            }
+                            
+                        }
+
+
+
+
+                        /* draw the selected cell(s) to see the value in bit */
+                        if (dataGridViewHires.GetCellCount(DataGridViewElementStates.Selected) > 1)
+                        {
+
+                            Brush semiTransBrush3 = new SolidBrush(Color.FromArgb(128, 0, 0, 255));
+                            // Columns are bytes of 6 pixels and rows are single pixel lines, so a
+                            // selection of 3 columns by 10 rows starting at column 2, row 5 covers
+                            // pixels x 12 to 29, y 5 to 14.
+                            gr.FillRectangle(semiTransBrush3, new Rectangle(ColPosition * 6, RowPosition, ColCountSelected * 6, RowCountSelected));
+                        }
+
+                        if (EditGraphMode == 2)
+                        {
+                            if (penDown)
+                            {
+                                // The undo point is taken before the pixel changes, so undo
+                                // restores the byte as it was before this stroke.
+                                EditionAction();
+
+                                // Left button sets the pixel and right button clears it; any other
+                                // button changes nothing but still refreshes the grid cell.
+                                if (mb == MouseButtons.Left) oricGraf.drawPixel(OrigXPos, OrigYpos, 1);
+
+                                if (mb == MouseButtons.Right) oricGraf.drawPixel(OrigXPos, OrigYpos, 0);
+
+
+                                // The grid cell for a pixel is row OrigYpos, column OrigXPos
+                                // divided by pixels per byte; with 6 pixels per byte, x = 20 lands
+                                // in column 3.
+                                dataGridViewHires.CurrentCell = dataGridViewHires.Rows[OrigYpos].Cells[OrigXPos / oricGraf.HiresPixelPerByte];
+                                dataGridViewHires.CurrentCell.Selected = true;
+                                // The screen address is 40 bytes per row plus the column, so x =
+                                // 20, y = 10 reads hiresRam[403] and writes it back to the grid in
+                                // the current numeric mode.
+                                dataGridViewHires.Rows[(OrigYpos)].Cells[OrigXPos / oricGraf.HiresPixelPerByte].Value =
+                                    NumericModeToStr(oricGraf.hiresRam[40 * OrigYpos + OrigXPos / oricGraf.HiresPixelPerByte], datagridview_numeric_mode);
+                                // Clearing penDown makes each press draw a single pixel instead of
+                                // repeating every tick.
+                                penDown = false;
+                            }
+                        }
+
+                        if (EditGraphMode == 3)
+                        {
+
+                            if (penDown)
+                            {
+
+                                // The -1, -1 pair, set when line mode is chosen, means no previous
+                                // end point yet, so the first tick takes the current position as
+                                // the previous one.
+                                if (lastCurrentXpos == -1 && lastCurrentYpos == -1)
+                                {
+                                    lastCurrentXpos = currentXpos;
+                                    lastCurrentYpos = currentYpos;
+                                }
+
+                                // While the pen is down the line is only a rubber band: both calls
+                                // draw with value 0, so nothing is set until the pen is released.
+                                if ((lastCurrentXpos != currentXpos) || (lastCurrentYpos != currentYpos))
+                                {
+                                    /* on efface temporairement les coordonnées ( lastCurrentXpos,lastCurrentYpos ) du rectangle selectionné*/
+                                    oricGraf.drawLine(OrigXPos, OrigYpos, lastCurrentXpos, lastCurrentYpos, 0);
+                                    /* on re-trace la ligne */
+                                    oricGraf.drawLine(OrigXPos, OrigYpos, currentXpos, currentYpos, 0);
+
+                                }
+
+                            }
+                            // Once the pen is up, the line from the origin to the current position
+                            // is drawn with value 1, and this repeats on every tick while line
+                            // mode stays active.
+                            if (!penDown)
+                            {
+                                oricGraf.drawLine(OrigXPos, OrigYpos, currentXpos, currentYpos, 1);
+                            }
+                            // The end point is remembered every tick so the next tick can detect
+                            // movement.
+                            lastCurrentXpos = currentXpos;
+                            lastCurrentYpos = currentYpos;
+                        }
+
+
+                        if (HiresCursorShape == cursorShape.Cross)
+                        {
+                            Pen blackPen1 = new Pen(Color.FromArgb(128, 0, 0, 255), 1);
+                            /*draw a horizontal line   */
+                            gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.GammaCorrected;
+                            gr.DrawLine(blackPen1, 0, currentYpos, oricGraf.HiresScreenOriginalBitmap.Width, currentYpos);
+                            /*draw a vertical line */
+                            gr.DrawLine(blackPen1, currentXpos, 0, currentXpos, oricGraf.HiresScreenOriginalBitmap.Height);
+                        }
+
+                        if (EditGraphMode == 64)
+                        {
+                            /* additif blending test */
+                            Brush semiTransBrush2 = new SolidBrush(Color.FromArgb(128, 255, 0, 255));
+                            gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.GammaCorrected;
+                            // The highlight snaps to the 6x8 cell containing the mouse; x = 20, y
+                            // = 13 gives a cell whose top-left is (18, 8).
+                            gr.FillRectangle(semiTransBrush2, (currentXpos / 6) * 6, (currentYpos / 8) * 8, 6, 8);
+                        }
+
+                        if (HiresCursorShape == cursorShape.Pixel)
+                        {
+                            gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+                            // Multiplying and then dividing by the same factor leaves the
+                            // coordinates unchanged, so this marks exactly the pixel under the
+                            // cursor.
+                            oricGraf.HiresScreenOriginalBitmap.SetPixel((currentXpos * 6 / 6), (currentYpos * 8 / 8), Color.FromArgb(128, 0, 0, 255));
+                        }
+
+                        if (showByteCursor == true)
+                        {
+                            // The byte cursor switches between light and dark at half of the
+                            // 51-tick cycle, which makes it blink.
+                            if (timerBlink1 > 25)
+                            {
+                                Pen blackPen1 = new Pen(Color.FromArgb(128, 255, 255, 255), 1);
+                                gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.GammaCorrected;
+                                // The cursor is a 6-pixel horizontal stroke under the current
+                                // byte, matching its 6 pixels.
+                                gr.DrawLine(blackPen1, bytecursorX, bytecursorY, bytecursorX + 5, bytecursorY);
+                            }
+                            else
+                            {
+                                Pen blackPen1 = new Pen(Color.FromArgb(128, 0, 0, 0), 1);
+                                gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.GammaCorrected;
+                                gr.DrawLine(blackPen1, bytecursorX, bytecursorY, bytecursorX + 5, bytecursorY);
+
+                            }
+                        }
+
+                    }
+                    /* draw the magnfied picture box*/
+                    DrawMagnifiedView(ref pictureBoxManifiedView);
+                }
+        }
+
+
+
+        /// <summary>
+        /// Fills GridselectedBox with the bounding box of the selection and copies as many
+        /// clipboard bytes as there are selected cells. It does nothing beyond clearing the byte
+        /// list when at most one cell is selected.
+        /// </summary>
+        private void minmaxvalue(ref int xmin, ref int ymin, ref int xmax, ref int ymax, DataGridViewSelectedCellCollection dcel)
+        {
+            byte val = 0;
+
+            GridselectedBox._bytes.Clear();
+
+            if (dcel.Count > 1)
+            {
+                XvaluesFromColSelected.Clear();
+                YvaluesFromRowSelected.Clear();
+                for (int count = 0; count < dcel.Count; count++)
+                {
+                    YvaluesFromRowSelected.Add(dataGridViewHires.SelectedCells[count].RowIndex);
+                    XvaluesFromColSelected.Add(dataGridViewHires.SelectedCells[count].ColumnIndex);
+                }
+
+                for (int count = 0; count < dcel.Count; count++)
+                {
+                    // clipBoardByteArray must hold at least as many entries as there are selected
+                    // cells, or this index goes past its end.
+                    val = clipBoardByteArray[count];
+
+
+                    GridselectedBox._bytes.Add(val);
+                }
+
+                xmin = XvaluesFromColSelected.Min();
+                ymin = YvaluesFromRowSelected.Min();
+                xmax = XvaluesFromColSelected.Max();
+                ymax = YvaluesFromRowSelected.Max();
+
+
+                // The bounding box is inclusive, so cells in columns 2 through 4 give a width of
+                // 3.
+                ColCountSelected = Math.Abs(xmax - xmin) + 1;
+                RowCountSelected = Math.Abs(ymax - ymin) + 1;
+                ColPosition = xmin;
+                RowPosition = ymin;
+                GridselectedBox.xmin = ColPosition;
+                GridselectedBox.ymin = RowPosition;
+                GridselectedBox.width = ColCountSelected;
+                GridselectedBox.height = RowCountSelected;
+                GridselectedBox.ElementsCount = dcel.Count;
+            }
+
+
+        }
+
+        private void SelectedCellsToSelectedBox()
+        {
+        }
+        /// <summary>
+        /// selection change of cell
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void DataGridView1_SelectionChanged(object sender, EventArgs e)
+        {
+
+            int xmin = 0, xmax = 0, ymin = 0, ymax = 0;
+            minmaxvalue(ref xmin, ref ymin, ref xmax, ref ymax, dataGridViewHires.SelectedCells);
+            textBoxSelectedCellsCount.Text = dataGridViewHires.SelectedCells.Count.ToString();
+
+            toolStripTextBoxCaptureCoord.Text = "[x],[y],[width],[height] : " + GridselectedBox.xmin.ToString() + "," + GridselectedBox.ymin.ToString() + "," + GridselectedBox.width.ToString() + "," + GridselectedBox.height.ToString();
+        }
+
+        private void DataGridView1_KeyPress(object sender, KeyPressEventArgs e)
+        {
+
+        }
+
+        private void DataGridView1_KeyDown(object sender, KeyEventArgs e)
+        {
+            // A lone Control key press is swallowed, so it neither starts a cell edit nor gets
+            // passed on to the grid.
+            if (e.KeyCode == Keys.ControlKey)
+            {
+                e.Handled = true;
+                e.SuppressKeyPress = e.SuppressKeyPress = true;
+            }
+
+            // Alt with the arrow keys moves the drawing cursor by one pixel without moving the
+            // grid's current cell. No bounds are checked here.
+            if (e.KeyCode == Keys.Right && e.Alt)
+            {
+                currentXpos++;
+
+            }
+            if (e.KeyCode == Keys.Left && e.Alt)
+            {
+                currentXpos--;
+
+            }
+            if (e.KeyCode == Keys.Up && e.Alt)
+            {
+                currentYpos--;
+
+            }
+            if (e.KeyCode == Keys.Down && e.Alt)
+            {
+                currentYpos++;
+
+            }
+            // Space acts as the pen, just like a mouse press, for the drawing modes handled on the
+            // timer tick.
+            if (e.KeyCode == Keys.Space)
+            {
+                penDown = true;
+
+            }
+            if(Control.ModifierKeys==Keys.Control && dataGridViewHires.SelectedRows.Count>1 ){
+                e.Handled = false;
+            }
+
+
+        }
+
+        /// <summary>
+        /// check if number
+        /// </summary>
+        /// <param name="aNumber"></param>
+        /// <returns></returns>
+        public bool IsNumber(String aNumber)
+        {
+            int n;
+            bool isNumeric = int.TryParse(aNumber, out n);
+            return isNumeric;
+        }
+        /// <summary>
+        /// check if string is hex
+        /// </summary>
+        /// <param name="test"></param>
+        /// <returns></returns>
+        public bool OnlyHexInString(string test)
+        {
+            // The pattern matches the whole string, so any character outside 0-9 and a-f, A-F,
+            // including spaces, makes it fail.
+            return System.Text.RegularExpressions.Regex.IsMatch(test, @"\A\b[0-9a-fA-F]+\b\Z");
+        }
+
+        /// <summary>
+        /// An empty sequence returns true. With lettersOnly set, any digit makes it false, so "A0"
+        /// fails while "AF" passes.
+        /// </summary>
+        private bool IsHex(IEnumerable<char> chars, bool lettersOnly)
+        {
+            bool retval;
+            foreach (char c in chars)
+            {
+                if (lettersOnly)
+
+                    retval = (c >= 'a' && c <= 'f') || (c >= 'A' && c <= 'F');
+
+                else
+
+                    retval = (c >= '0' && c <= '9') || (c >= 'a' && c <= 'f') || (c >= 'A' && c <= 'F');
+
+                if (!retval) return false;
+            }
+
+            return true;
+        }
+
+        private bool IsByteHex(string value, bool lettersOnly)
+        {
+            try
+            {
+                // Returns true only when the value parses as hex, is below 256 and passes the
+                // character test. A parse failure shows a message and returns false.
+                if (int.Parse(value, System.Globalization.NumberStyles.HexNumber) < 256 && IsHex(value, lettersOnly))
+                    return true;
+            }
+            catch
+            {
+                MessageBox.Show("input error");
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// An empty string counts as binary.
+        /// </summary>
+        private bool isbin(string s)
+        {
+            string binary = s;
+
+            foreach (char c in binary)
+            {
+                if (c != '0' && c != '1')
+                    return false;
+            }
+
+            return true;
+
+        }
+        /// <summary>
+        /// Validates the edited text in the current numeric mode, writes it to every selected cell
+        /// and stores the decoded byte in hiresRam. Values that are rejected fall back to the text
+        /// captured in CellBeginEdit.
+        /// </summary>
+        private void DataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+
+            string CurrentCellValue = dataGridViewHires.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
+
+            // The undo point is taken before any screen byte is written.
+            EditionAction();
+
+            if (CurrentCellValue != "")
+            {
+
+
+                for (int count = 0; count < dataGridViewHires.SelectedCells.Count; count++)
+                {
+
+                    // Each pass reads the current cell's text, so every selected cell receives the
+                    // value just typed in that cell.
+                    CurrentCellValue = dataGridViewHires.CurrentCell.Value.ToString();
+
+                    if (datagridview_numeric_mode == numericMode.Decimal)
+                    {
+
+                        // In decimal mode, a value made only of hex letters, such as "FF", is
+                        // reported and then turned into its decimal value (255) instead of being
+                        // rejected.
+                        if (IsByteHex(CurrentCellValue, true))
+                        {
+                            MessageBox.Show("bad value in " + datagridview_numeric_mode.ToString() + " mode");
+                            CurrentCellValue = int.Parse(CurrentCellValue, System.Globalization.NumberStyles.HexNumber).ToString();
+                        }
+                        else
+                        {
+                            if (IsNumber(CurrentCellValue) == true)
+                            {
+                                int ncellvalue = int.Parse(CurrentCellValue);
+                                // Decimal values outside 0 to 255 fall back to the previous cell
+                                // text.
+                                if ((ncellvalue > 255) || (ncellvalue < 0))
+                                    CurrentCellValue = save_value;
+
+                            }
+                            else
+                            {
+                                CurrentCellValue = save_value;
+                            }
+                        }
+                        dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().ToUpper();
+                    }
+
+                    if (datagridview_numeric_mode == numericMode.Hexadecimal)
+                    {
+
+                        if (IsByteHex(CurrentCellValue, false))
+                        {
+                            dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().ToUpper();
+                            // From here on CurrentCellValue holds a decimal string, because the
+                            // RAM write at the end parses it as decimal.
+                            CurrentCellValue = Convert.ToInt32(CurrentCellValue, 16).ToString();
+
+                        }
+                        else
+                        {
+                            try
+                            {
+                                if ((int.Parse(Convert.ToInt32(CurrentCellValue, 16).ToString(), System.Globalization.NumberStyles.HexNumber)) > 256)
+                                    CurrentCellValue = save_value;
+                            }
+                            catch (Exception)
+                            {
+                                CurrentCellValue = save_value;
+                            }
+
+                            dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().ToUpper();
+                            CurrentCellValue = Convert.ToInt32(CurrentCellValue, 16).ToString();
+                        }
+
+
+                    }
+
+                    if (datagridview_numeric_mode == numericMode.Binary)
+                    {
+
+                        if (isbin(CurrentCellValue) == true)
+                        {
+                            // The value is parsed as a 16-bit number, so a string of 16 or more
+                            // binary digits can throw before this range test.
+                            if (System.Convert.ToInt16(CurrentCellValue, 2) < 256)
+
+                            {
+                                // Binary entries are shown padded to 8 digits, so "101" is
+                                // displayed as "00000101" and stored as 5.
+                                dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().PadLeft(8, '0');
+                                CurrentCellValue = Convert.ToInt32(CurrentCellValue, 2).ToString();
+                            }
+                            else
+                            {
+                                CurrentCellValue = save_value;
+                                dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().ToUpper();
+                                // A rejected binary value returns at once, so the remaining
+                                // selected cells and hiresRam are left unchanged.
+                                return;
+                            }
+                        }
+                        else
+                        {
+                            CurrentCellValue = save_value;
+                            dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().ToUpper();
+                            return;
+
+                        }
+                    }
+
+
+                    // The write goes to 40 times the row plus the column; the cast to byte keeps
+                    // the low 8 bits of the parsed value.
+                    oricGraf.hiresRam[(((40 * dataGridViewHires.SelectedCells[count].RowIndex) + dataGridViewHires.SelectedCells[count].ColumnIndex))] = (byte)((System.Convert.ToInt16((CurrentCellValue.ToString()))));
+                }
+            }
+            else
+            {
+                // An empty edit puts back the text the cell had before editing.
+                dataGridViewHires.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = save_value;
+                return;
+            }
+
+        }
+
+        private void updateDataGridViewBinEdit()
+        {
+        }
+
+        private void DataGridView1_CellStateChanged(object sender, DataGridViewCellStateChangedEventArgs e)
+        {
+
+
+            // Each byte column is 6 pixels wide, so column 5 puts the byte cursor at x = 30; the
+            // row is also the pixel line.
+            bytecursorX = e.Cell.ColumnIndex * 6;
+            bytecursorY = e.Cell.RowIndex;
+
+            ColPosition = e.Cell.ColumnIndex;
+            RowPosition = e.Cell.RowIndex;
+
+
+            /* draw byte value depending on numeric mode selected */
+            DrawCellValue(e.Cell);
+            /*depending on the checkbox scroll the Hires screen to show the cell*/
+            if (checkBoxHiresScreenAutoScroll.Checked) panelManifiedView.AutoScrollPosition = new Point((bytecursorX - 8) * (oricGraf.zoomfactor), (bytecursorY - 8) * (oricGraf.zoomfactor));
+        }
+        /// <summary>
+        /// magnified view double clicked
+        /// focus to the grid view
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void PictureBoxManifiedView_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            // The pixel under the mouse maps to grid column x / 6 and row y.
+            dataGridViewHires.CurrentCell = dataGridViewHires[currentXpos / 6, currentYpos];
+            tabControlMain.SelectTab(0);
+            dataGridViewHires.Select();
+            dataGridViewHires.Focus();
+        }
+
+
+        private void PictureBoxManifiedView_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            if ((e.KeyValue > 47) && (e.KeyValue < 58))
+            {
+                MessageBox.Show(e.KeyCode.ToString());
+            }
+
+
+        }
+
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+
+        }
+        private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void TextBox1_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void ImportRawBinFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+        /// <summary>
+        /// main tool strip button
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void ToolStripButton2_Click(object sender, EventArgs e)
+        {
+            penDown = false;
+            pictureBoxManifiedView.Cursor = Cursors.Hand;
+            EditGraphMode = 2;
+
+            toolStripButtonPixelMode.Enabled = false;
+            toolStripButtonPixelMode.Checked = true;
+            toolStripButtonCursorMode.Enabled = true;
+            toolStripButtonCursorMode.Checked = false;
+
+        }
+
+        private void ToolStripButtonCursorMode_Click(object sender, EventArgs e)
+        {
+            pictureBoxManifiedView.Cursor = Cursors.Default;
+            EditGraphMode = 0;
+
+            toolStripButtonPixelMode.Enabled = true;
+            toolStripButtonCursorMode.Enabled = false;
+            
+            toolStripButtonPixelMode.Checked = false;
+            toolStripButtonCursorMode.Checked = true;
+        }
+
+        private void ToolStripButtonLineMode_Click(object sender, EventArgs e)
+        {
+            EditGraphMode = 3;
+            lastCurrentXpos = -1;
+            lastCurrentYpos = -1;
+        }
+
+        private void DrawCellValue(DataGridViewCell e)
+        {
+            // Values that do not parse as a decimal integer are skipped entirely. In hex mode,
+            // text such as "A0" fails this test, so the value boxes keep their old contents.
+            if (IsNumber(dataGridViewHires[e.ColumnIndex, e.RowIndex].Value.ToString()))
+            {
+                if (datagridview_numeric_mode == numericMode.Decimal)
+                {
+                    int Value = Convert.ToInt32(dataGridViewHires[e.ColumnIndex, e.RowIndex].Value);
+                    textBoxBinValue.Text = Convert.ToString(Value, 2).PadLeft(8, '0');
+                    textBoxHexValue.Text = String.Format("0x{0:X}", Value);
+                }
+
+                if (datagridview_numeric_mode == numericMode.Hexadecimal)
+                {
+
+                    string Valuestr = (string)dataGridViewHires[e.ColumnIndex, e.RowIndex].Value;
+                    textBoxHexValue.Text = Valuestr;
+                    int ndec = StrToNumericMode(Valuestr, datagridview_numeric_mode);
+                    Valuestr = NumericModeToStr(ndec, numericMode.Binary);
+                    textBoxBinValue.Text = Valuestr;
+
+                }
+
+                if (datagridview_numeric_mode == numericMode.Binary)
+                {
+                    string Valuestr = (string)dataGridViewHires[e.ColumnIndex, e.RowIndex].Value;
+                    textBoxBinValue.Text = Valuestr;
+                    Valuestr = NumericModeToStr(System.Convert.ToInt16(Valuestr, 2), numericMode.Hexadecimal);
+                    textBoxHexValue.Text = Valuestr;
+                }
+
+                // The address shown is the offset within screen memory: row 2, column 3 gives 83.
+                textBoxScrAddress.Text = ((e.RowIndex * 40) + e.ColumnIndex).ToString();
+                updateDataGridViewBinEdit();
+
+            }
+        }
+
+        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            dgv.MultiSelect = true;
+        }
+
+        /// <summary>
+        /// Copies the bitmap into screen memory one pixel at a time. Only pure white sets a pixel.
+        /// Coordinates stop at the last screen column and row instead of wrapping, so a larger
+        /// image writes its remaining pixels over the last column and row again.
+        /// </summary>
+        private void bitmapFileToOricHiresRam(Bitmap btm, ref OricGraf OricG)
+        {
+            if (btm != null)
+            {
+
+                int j = 0;
+
+                for (int i = 0; i < btm.Height; i++)
+                {
+                    int k = 0;
+                    for (int l = 0; l < btm.Width; l++)
+                    {
+
+                        {
+                            Color ptcolor = btm.GetPixel(l, i);
+
+                            if (ptcolor == Color.White)
+                            {
+                                oricGraf.drawPixel(k, j, 1);
+
+
+                            }
+                            else
+                            {
+
+                                oricGraf.drawPixel(k, j, 0);
+                            }
+                        }
+                        if (k < OricG.oricHiresWith - 1) k++;
+                    }
+                    if (j < OricG.oricHiresHeight - 1) j++;
+                }
+            }
+        }
+
+        /// <summary>
+        /// import
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void toolStripButtonImportData_Click(object sender, EventArgs e)
+        {
+            ImportData();
+        }
+        
+
+        private void pictureBoxImportPictureFile_MouseMove(object sender, MouseEventArgs e)
+        {
+            captureImageCurrentXpos = e.X;
+            captureImageCurrentYpos = e.Y;
+
+            if (pictureBoxImportPictureFile.Image != null)
+            {
+                try
+                {
+                    Graphics gr;
+                    using (gr = Graphics.FromImage(pictureBoxImportPictureFile.Image))
+                    {
+                        // The saved copy is drawn back over the displayed image. Both fields are
+                        // set to the same bitmap in BitmapFromFilePicture, so this draws the image
+                        // onto itself.
+                        gr.DrawImage(saveImportedImageBitmap, 0, 0, new Rectangle(0, 0, saveImportedImageBitmap.Width, saveImportedImageBitmap.Height), GraphicsUnit.Pixel);
+                    }
+                }
+                catch (Exception f)
+                {
+                    MessageBox.Show(f.ToString());
+                }
+
+                pictureBoxImportPictureFile.Refresh();
+            }
+        }
+
+        private void BitmapFromFilePicture()
+        {
+            ImportedImageBitmap = (Bitmap)Bitmap.FromFile(openFileDialog1.FileName);
+            saveImportedImageBitmap = ImportedImageBitmap;
+            pictureBoxImportPictureFile.Image = ImportedImageBitmap;
+
+        }
+
+        private void BitmapFromFilePicturePreview(int mx, int my)
+        {
+            if (picturePictureFilePreview.Image != null)
+            {
+                Graphics grtmp = Graphics.FromImage(picturePictureFilePreview.Image);
+                grtmp.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
+                grtmp.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.AssumeLinear;
+                grtmp.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;
+            }
+
+            if (pictureBoxImportPictureFile.Image != null)
+            {
+                try
+                {
+                    //seuillage files 
+                    byte thresholdR = (byte)numericUpDown_Red.Value;
+                    byte thresholdG = (byte)numericUpDown_Green.Value;
+                    byte thresholdB = (byte)numericUpDown_Blue.Value;
+
+                    // The preview is always 240 by 200, the size of the screen this grid edits.
+                    Bitmap btm9 = new Bitmap(240, 200, 0, System.Drawing.Imaging.PixelFormat.Format24bppRgb, System.IntPtr.Zero);
+                    picturePictureFilePreview.Image = btm9;
+
+                    int distance = 1;
+                    int Sidestep = 1;
+
+                    if (checkBoxAutoSizeCapture.Checked)
+                    {
+
+                        // In auto-size mode the source is sampled every width/240 and height/200
+                        // pixels. A 480x400 picture takes every second pixel, while a picture
+                        // smaller than the screen gives a step of 0, which repeats its top-left
+                        // pixel.
+                        distance = ImportedImageBitmap.Width / 240;
+                        Sidestep = ImportedImageBitmap.Height / 200;
+                    }
+                    else
+                    {
+                        distance = 1;
+                        Sidestep = 1;
+
+                    }
+
+                    /* clear oricScreen*/
+                    oricGraf.clearScreen();
+
+                    for (int j = 0; j < oricGraf.oricHiresHeight; j++)
+                    {
+
+                        for (int i = 0; i < oricGraf.oricHiresWith; i++)
+                        {
+                            // This bound uses i and j only, so in the offset mode mx + i or my + j
+                            // can still go past the picture's edge, which lands in the catch block
+                            // below.
+                            if (i < ImportedImageBitmap.Width && j < ImportedImageBitmap.Height)
+                            {
+                                Color ptcolor;
+                                if (checkBoxAutoSizeCapture.Checked)
+                                {
+                                    ptcolor = ImportedImageBitmap.GetPixel(i * distance, j * Sidestep);
+                                }
+                                else
+                                    ptcolor = ImportedImageBitmap.GetPixel(mx + i, my + j);
+
+                                // A pixel is set only when all three channels reach their
+                                // thresholds; for example with thresholds of 128, the colour (200,
+                                // 200, 100) stays black.
+                                if ((ptcolor.R >= thresholdR) && (ptcolor.G >= thresholdG) && (ptcolor.B >= thresholdB))
+                                {
+                                    /* convert to pixel value (Oric Hires) */
+                                    oricGraf.drawPixel(i, j, 1);
+
+                                    /*convert to original file preview*/
+                                    btm9.SetPixel(i, j, Color.White);
+                                }
+                                else
+                                {
+                                    btm9.SetPixel(i, j, Color.Black);
+                                }
+                            }
+
+                        }
+                    }
+                    RamToGrid(oricGraf.hiresRam);
+                }
+                catch (Exception e)
+                {
+                    MessageBox.Show(e.ToString());
+                }
+            }
+        }
+        private void ImportData()
+        {
+            openFileDialog1.FileName = "";
+            openFileDialog1.Filter = "Oric Tape file (*.tap)|*.tap|Oric binary raw file (*.bin)|*.bin|BMP file(*.bmp)|*.bmp|JPG file (*.jpg)|*.jpg|PNG file (*.png)|*.PNG|All files (*.*)|*.*";
+
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                String filename = Path.GetExtension(openFileDialog1.FileName);
+                if (filename.ToUpper() == ".TAP")
+                {
+
+                    // The extension test inside this block can never be true, because this branch
+                    // is only reached for ".TAP".
+                    if (oricGraf.readTapeFile(openFileDialog1.FileName, filename.ToUpper(), ref ImagefileBitmap) == true)
+                    {
+
+                        if (filename.ToUpper() != ".TAP" && filename.ToUpper() != ".BIN" && filename.ToUpper() != "")
+
+                        {
+                            try
+                            {
+
+                                /*multi undo*/
+                                EditionAction();
+
+                                pictureBoxImportPictureFile.Image = Image.FromFile(openFileDialog1.FileName);
+                                ImagefileBitmap = (Bitmap)pictureBoxImportPictureFile.Image;
+                            }
+                            catch (Exception e)
+                            {
+                                MessageBox.Show(e.ToString());
+                            }
+                        }
+
+                        RamToGrid(oricGraf.hiresRam);
+                    }
+                }
+
+                // Picture files go to the preview tab, where the threshold import fills screen
+                // memory.
+                if ((filename.ToUpper() == ".PNG" || filename.ToUpper() == ".BMP") || (filename.ToUpper() == ".JPG"))
+                {
+                    try
+                    {
+                        /*multi undo*/
+                        EditionAction();
+
+                        BitmapFromFilePicture();
+
+                        BitmapFromFilePicturePreview(0, 0);
+
+                        tabControlMain.SelectTab(tabPageBitmapPreview);
+
+                    }
+                    catch (Exception e)
+                    {
+                        MessageBox.Show(e.ToString());
+                    }
+                }
+                // A file with no extension is read as raw binary.
+                if (filename.ToUpper() == ".BIN" || filename.ToUpper() == "")
+                {
+
+                    if (oricGraf.readRawFile(openFileDialog1.FileName, filename.ToUpper(), ref ImagefileBitmap) == true)
+                    {
+                        /*multi undo*/
+                        EditionAction();
+
+                        RamToGrid(oricGraf.hiresRam);
+
+                    }
+                }
+            }
+
+        }
+
+        private void ExportData()
+        {
+            saveFileDialog1.Filter = "Oric Tape files (*.tap)|*.tap|binary raw file (*.bin)|*.bin|All files (*.*)|*.*";
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                String filename = Path.GetExtension(saveFileDialog1.FileName);
+                // The upper-cased extension is passed along with the file name for every choice in
+                // the save dialog, including "All files".
+                if (oricGraf.writeTapeFile(saveFileDialog1.FileName, filename.ToUpper()) == true)
+                {
+                    RamToGrid(oricGraf.hiresRam);
+
+                }
+            }
+        }
+        private void ToolStripExportData_Click(object sender, EventArgs e)
+        {
+            ExportData();
+        }
+
+        private void clearScreen()
+        {
+
+            oricGraf.clearScreen();
+            // Clearing the screen also drops the whole undo and redo history.
+            currentOricUndo = 0;
+            currentMaxRedo = 0;
+            toolStripButtonUndo.Enabled = false;
+            toolStripButtonRedo.Enabled = false;
+        }
+
+        private void ToolStripButton3_Click(object sender, EventArgs e)
+        {
+            DialogResult res = MessageBox.Show("Do you want to erase this screen n°: " + (listBoxScreenSelect.SelectedIndex + 1).ToString(),
+                "New empty Screen", MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+
+            if (res == DialogResult.Yes)
+            {
+                clearScreen();
+                RamToGrid(oricGraf.hiresRam);
+            }
+
+        }
+
+        private void DataGridViewBinEdit_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+
+        private void DataGridViewBinEdit_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void DataGridView1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+
+            int colIndex = dataGridViewHires.CurrentCell.ColumnIndex;
+            int rowIndex = dataGridViewHires.CurrentCell.RowIndex;
+
+            // This saved text is what CellEndEdit restores when the new value is rejected.
+            save_value = dataGridViewHires.Rows[rowIndex].Cells[colIndex].Value.ToString();
+        }
+
+        /// <summary>
+        /// sort_array_line
+        /// </summary>
+        /// <param name="SelectedCells"></param>
+        /// <param name="clipBoardByteArray"></param>
+        /// <param name="clipBoardByteArray_count"></param>
+        /// <param name="box"></param>
+        private void sort_array_line(DataGridViewSelectedCellCollection SelectedCells, ref byte[] clipBoardByteArray, int clipBoardByteArray_count, ref _selectedBox box)
+        {
+            /*visual studio copy the cliopboard according to the multiselect original order*/
+
+            /*clear box */
+            box.xmax = 0;
+            // The box starts inverted, at 40 columns by 200 rows, so the first selected cell sets
+            // both edges.
+            box.ymax = 0;
+            box.xmin = 40;
+            box.ymin = 200;
+
+            /*first search for extension values*/
+            for (int count = 0; count < SelectedCells.Count; count++)
+            {
+                if (SelectedCells[count].ColumnIndex > box.xmax)
+                    box.xmax = SelectedCells[count].ColumnIndex;
+
+                if (SelectedCells[count].ColumnIndex < box.xmin)
+                    box.xmin = SelectedCells[count].ColumnIndex;
+
+                if (SelectedCells[count].RowIndex > box.ymax)
+                    box.ymax = SelectedCells[count].RowIndex;
+
+                if (SelectedCells[count].RowIndex < box.ymin)
+                    box.ymin = SelectedCells[count].RowIndex;
+            }
+
+            box.width = box.xmax - box.xmin+1;
+            box.height = box.ymax - box.ymin+1;
+
+            int current = 0;
+
+            // Cells are packed row by row and left to right within the box, whatever order the
+            // grid reports them in. Gaps in a non-rectangular selection are skipped, so the count
+            // equals the number of selected cells.
+            for (int oriRowcount = box.ymin; oriRowcount <= box.ymax; oriRowcount++)
+            {
+
+                for (int Colcount = box.xmin; Colcount <= box.xmax; Colcount++)
+                {
+
+                    for (int oriColcount = 0; oriColcount < SelectedCells.Count; oriColcount++)
+                    {
+                        if ((SelectedCells[oriColcount].ColumnIndex == Colcount) && (SelectedCells[oriColcount].RowIndex == oriRowcount))
+                        {
+                            // Each cell's text is decoded in the current numeric mode; mixed-mode
+                            // text would throw here.
+                            if (datagridview_numeric_mode == numericMode.Decimal)
+                                clipBoardByteArray[current] = (byte)Convert.ToInt16(SelectedCells[oriColcount].Value.ToString());
+                            if (datagridview_numeric_mode == numericMode.Hexadecimal)
+                                clipBoardByteArray[current] = (byte)Convert.ToInt16(SelectedCells[oriColcount].Value.ToString(), 16);
+                            if (datagridview_numeric_mode == numericMode.Binary)
+                                clipBoardByteArray[current] = (byte)Convert.ToInt16(SelectedCells[oriColcount].Value.ToString(), 2);
+                            current++;
+                        }
+                    }
+                }
+
+            }
+
+
+        }
+
+        private void CopyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int countSelected = dataGridViewHires.GetCellCount(DataGridViewElementStates.Selected);
+            privateCellList.Clear();
+
+
+            if (countSelected > 0)
+            {
+                // The count is passed before it is updated, so the sort sees the previous copy's
+                // count. The array must already be large enough for the new selection.
+                sort_array_line(dataGridViewHires.SelectedCells, ref clipBoardByteArray, clipBoardByteArray_count, ref selectedBox);
+
+                clipBoardByteArray_count = countSelected;
+
+                textBoxListing.Clear();
+
+                GenerateListing();
+
+                // The third context menu item is enabled once something has been copied.
+                contextMenuStripDataGridView.Items[2].Enabled = true;
+                toolStripStatusInfoOperations.Text =
+                    "last selected block size - width :" + selectedBox.width + " x  height : " + selectedBox.height + " copied";
+
+
+            }
+
+
+
+        }
+    }
+}
