@@ -123,25 +123,23 @@ namespace orichir
                     // format.
                     if ((row == (selectedBox.height - 1)) && (col == (selectedBox.width - 1))) str = ""; //no comma as last bytes
 
-                    // Unformatted BASIC starts a new numbered DATA line before the 22nd value. The
-                    // count is checked before the value is added, so each line holds 21 values,
-                    // and line numbers go 10, 20, 30 and so on.
+                    strhex = strhex + text + sbytevalue + str;
+                    numbercount++;
+                    bytearraycount++;
+                    // Unformatted BASIC ends its DATA line after the 21st value, unless that is
+                    // the last byte, and starts the next one, so line numbers go 10, 20, 30 and so on.
                     if ((radioButtonLangBasic.Checked == true) && (checkBoxListingFormat.Checked == false))
                     {
-                        if (numbercount > 20)
+                        if ((numbercount > 20) && (str != ""))
                         {
                             basicLineCode = basicLineCode + 10;
-                            // This flushes the values gathered so far onto the new line. The comma
-                            // after the previous value is already in strhex, so it stays at the
-                            // end of that flushed text.
-                            textBoxListing.AppendText(Environment.NewLine + basicLineCode.ToString() + " DATA " + strhex);
+                            // The values gathered so far close the current line, without the
+                            // comma after the last of them.
+                            textBoxListing.AppendText(strhex.TrimEnd(',') + Environment.NewLine + basicLineCode.ToString() + " DATA ");
                             strhex = "";
                             numbercount = 0;
                         }
                     }
-                    strhex = strhex + text + sbytevalue + str;
-                    numbercount++;
-                    bytearraycount++;
                 }
 
                 // Formatted BASIC writes a line number and DATA before each row. The number steps
@@ -1137,7 +1135,7 @@ namespace orichir
                 if (formAIC.toSelectedZone == true)
                 {
                     //   bytes
-                    byte[] cellBytesArray = new byte[OricHiresSize]; //true size
+                    byte[] cellBytesArray = new byte[oricGraf.oricHiresSize]; //true size
                     int cellByteArray_count = 0; 
                     
                     //size of selection

@@ -64,9 +64,8 @@ namespace orichir
 
             if (direction == HiresMove.Right)
             {
-                // Each byte takes its right neighbour. Because the bound is Length - 2, the last
-                // two bytes keep their values.
-                for (int i = 0; i < (hires.Length - 2); i++)
+                // Each byte takes its right neighbour; only the last byte keeps its value.
+                for (int i = 0; i < (hires.Length - 1); i++)
                 {
                     hires[i] = hires[i + 1];
                 }
@@ -78,7 +77,7 @@ namespace orichir
             if (direction == HiresMove.LeftPixels)
             {
                 bloop = false;
-                for (int i = hires.Length - 1; i > 0; i--)
+                for (int i = hires.Length - 1; i >= 0; i--)
                 {
                     int last = hires[i];
                     bit_old = IsBitSet(hires[i], 5);
@@ -111,11 +110,11 @@ namespace orichir
             }
 
             // Pixel shift to the right: walks forward, so bit 0 of each byte carries into bit 5 of
-            // the following byte. The last byte is never read or written.
+            // the following byte.
             if (direction == HiresMove.RightPixels)
             {
                 bloop = false;
-                for (int i = 0; i < (hires.Length - 1); i++)
+                for (int i = 0; i < hires.Length; i++)
                 {
                     int last = hires[i];
                     // The carry is read before the byte changes; the same holds for bit_old in the

@@ -616,6 +616,7 @@ namespace orichir {
             this.dataGridViewHires.SelectionChanged += new System.EventHandler(this.DataGridView1_SelectionChanged);
             this.dataGridViewHires.MouseEnter += new System.EventHandler(this.dataGridView1_MouseEnter);
             this.dataGridViewHires.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.dataGridView1_PreviewKeyDown);
+            this.dataGridViewHires.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DataGridView1_KeyDown);
             // 
             // textBoxListing
             // 

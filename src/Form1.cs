@@ -1,4 +1,3 @@
-using Gardeno.Oric;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -651,9 +650,8 @@ namespace orichir
 
         private void DrawCellValue(DataGridViewCell e)
         {
-            // Values that do not parse as a decimal integer are skipped entirely. In hex mode,
-            // text such as "A0" fails this test, so the value boxes keep their old contents.
-            if (IsNumber(dataGridViewHires[e.ColumnIndex, e.RowIndex].Value.ToString()))
+            // The text of all three modes is made of hex digits; anything else is skipped.
+            if (OnlyHexInString(dataGridViewHires[e.ColumnIndex, e.RowIndex].Value.ToString()))
             {
                 if (datagridview_numeric_mode == numericMode.Decimal)
                 {
@@ -831,10 +829,9 @@ namespace orichir
 
                         for (int i = 0; i < oricGraf.oricHiresWith; i++)
                         {
-                            // This bound uses i and j only, so in the offset mode mx + i or my + j
-                            // can still go past the picture's edge, which lands in the catch block
-                            // below.
-                            if (i < ImportedImageBitmap.Width && j < ImportedImageBitmap.Height)
+                            // The bound follows the pixel read below, so screen pixels beyond
+                            // the picture's edge stay black.
+                            if (checkBoxAutoSizeCapture.Checked ? (i < ImportedImageBitmap.Width && j < ImportedImageBitmap.Height) : (mx + i < ImportedImageBitmap.Width && my + j < ImportedImageBitmap.Height))
                             {
                                 Color ptcolor;
                                 if (checkBoxAutoSizeCapture.Checked)

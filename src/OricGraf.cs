@@ -818,8 +818,8 @@ if (!((y < 0) || (y >= oricHiresHeight) || (x < 0) || (x >= oricHiresWith)))
     }
 
 /// <summary>
-/// rd 1 sets the pixel, and rd 0 and rd 2 both toggle it with XOR. Any other value, or a point off
-/// screen, changes nothing.
+/// rd 1 sets the pixel, rd 0 clears it and rd 2 toggles it with XOR. Any other value, or a point
+/// off screen, changes nothing.
 /// </summary>
 public void drawPixel (int x, int y, byte rd)
 {
@@ -840,7 +840,7 @@ if ((y > -1) && (y < oricHiresHeight) && (x > -1) && (x < oricHiresWith))
               }
             if (rd == 0)
               {
-              val =(byte)(val ^ mask);
+              val =(byte)(val & ~mask);
               hiresRam[index]=val;
               }
             if (rd == 2)
