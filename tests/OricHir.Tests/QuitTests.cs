@@ -1,0 +1,24 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace OricHir.Tests
+{
+    public class QuitTests
+    {
+        [Fact]
+        public void Job23_Quit_AfterAConfirmation()
+        {
+            Ui.Run(f =>
+            {
+                Ui.Answer(Ui.Reply(DialogResult.No));
+                Ui.Get<ToolStripMenuItem>(f, "quitToolStripMenuItem").PerformClick();
+                Ui.Pump(100);
+                Assert.True(f.Visible);
+
+                Ui.Answer(Ui.Reply(DialogResult.Yes));
+                f.Close();
+                Assert.True(f.IsDisposed);
+            });
+        }
+    }
+}
