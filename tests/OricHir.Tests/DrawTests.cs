@@ -65,7 +65,7 @@ namespace OricHir.Tests
                 Click(f, MouseButtons.Right, 10, 10);
                 Assert.Equal(64, Ui.Ram(f)[100 * 40]);
 
-                Ui.Get<ToolStripMenuItem>(f, "texturedToolStripMenuItem").Checked = true;
+                Ui.Get<ToolStripMenuItem>(f, "texturedToolStripMenuItem").PerformClick();
                 for (int row = 0; row < 200; row++) Ui.Ram(f)[row * 40 + 20] = 127;
                 Click(f, MouseButtons.Left, 10, 10);
                 Assert.Equal(64 + 42, Ui.Ram(f)[100 * 40]);
