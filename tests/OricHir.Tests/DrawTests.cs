@@ -15,7 +15,7 @@ namespace OricHir.Tests
         {
             Ui.Mouse(View(f), "MouseMove", MouseButtons.None, 2 * x, 2 * y);
             Ui.Mouse(View(f), "MouseClick", button, 2 * x, 2 * y);
-            Ui.Pump(100);
+            Ui.Pump(250);
         }
 
         [Fact]

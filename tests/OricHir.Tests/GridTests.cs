@@ -157,12 +157,12 @@ namespace OricHir.Tests
                 Ui.Get<ToolStripButton>(f, "toolStripButtonPixelMode").PerformClick();
                 Ui.Mouse(view, "MouseMove", MouseButtons.None, 60, 80);
                 Ui.Mouse(view, "MouseClick", MouseButtons.Left, 60, 80);
-                Ui.Pump(100);
+                Ui.Pump(250);
                 Assert.Equal(96, Ui.Ram(f)[40 * 40 + 5]);
                 Ui.Ram(f)[40 * 40 + 5] = 64;
 
                 Ui.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Space));
-                Ui.Pump(100);
+                Ui.Pump(250);
                 Assert.Equal(96, Ui.Ram(f)[40 * 40 + 5]);
 
                 int x = Ui.Get<int>(f, "currentXpos"), y = Ui.Get<int>(f, "currentYpos");

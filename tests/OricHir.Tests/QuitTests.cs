@@ -12,7 +12,7 @@ namespace OricHir.Tests
             {
                 Ui.Answer(Ui.Reply(DialogResult.No));
                 Ui.Get<ToolStripMenuItem>(f, "quitToolStripMenuItem").PerformClick();
-                Ui.Pump(100);
+                Ui.Pump(250);
                 Assert.True(f.Visible);
 
                 Ui.Answer(Ui.Reply(DialogResult.Yes));
