@@ -31,6 +31,7 @@ namespace OricHir.Tests
                 // and fails the test, so no window is ever left open.
                 var guard = new System.Windows.Forms.Timer { Interval = 2000 };
                 Form seen = null;
+                ThreadExceptionEventHandler thrown = (s, e) => error = error ?? e.Exception;
                 guard.Tick += (s, e) =>
                 {
                     var modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
@@ -43,7 +44,7 @@ namespace OricHir.Tests
                 };
                 try
                 {
-                    Application.ThreadException += (s, e) => error = error ?? e.Exception;
+                    Application.ThreadException += thrown;
                     guard.Start();
                     form = new Form1();
                     form.Show();
@@ -51,7 +52,7 @@ namespace OricHir.Tests
                     body(form);
                 }
                 catch (Exception e) { error = error ?? e; }
-                finally { guard.Dispose(); form?.Dispose(); }
+                finally { Application.ThreadException -= thrown; guard.Dispose(); form?.Dispose(); }
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
@@ -60,8 +61,6 @@ namespace OricHir.Tests
         }
 
         public static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-
-        public static void Set(object o, string name, object value) => o.GetType().GetField(name, Any).SetValue(o, value);
 
         public static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, Any).Invoke(o, args);
 
