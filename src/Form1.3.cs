@@ -246,9 +246,8 @@ namespace orichir
                 {
                     string extension = Path.GetExtension(saveFileDialog1.FileName);
 
-                    // The buffer is sized by the count of selected cells, while the copy runs to
-                    // selectedBox height * width, so both have to agree.
-                    byte[] ramdump = new byte[dataGridViewHires.SelectedCells.Count];
+                    // The buffer holds the block last copied, selectedBox height * width, whatever is selected now.
+                    byte[] ramdump = new byte[selectedBox.height * selectedBox.width];
 
                     for (int i = 0; i < (selectedBox.height * selectedBox.width); i++) ramdump[i] = clipBoardByteArray[i];
 

@@ -133,6 +133,8 @@ namespace OricHir.Tests
                 Ui.Edit(f, 7, 3, "2");
                 Ui.Select(f, 6, 2, 2, 2);
                 Ui.Get<ToolStripMenuItem>(f, "copyToolStripMenuItem").PerformClick();
+                // Mono's right click selects the one cell under the pointer before the menu opens.
+                Ui.Select(f, 20, 100);
                 Ui.Answer(Ui.Choose(path));
                 Ui.Get<ToolStripMenuItem>(f, "saveAsBinaryRowFileToolStripMenuItem").PerformClick();
             });
