@@ -191,11 +191,12 @@ namespace orichir
             {
                 for (int col = BlockOriginColPosition; col < (BlockOriginColPosition + selectedBox.width); col++)
                 {
-                    // Only as many bytes as the clipboard holds are copied. i is still advanced
-                    // for skipped cells, so the block keeps its shape.
-                    if (i < clipBoardByteArray_count)
+                    // Only as many bytes as the clipboard holds are copied, and only into the 40
+                    // columns of a row. i is still advanced for skipped cells, so the block keeps
+                    // its shape.
+                    if ((i < clipBoardByteArray_count) && (col < 40))
                     { //  ram limit
-                        // A block pasted near the right or bottom edge can run past the end of the
+                        // A block pasted near the bottom edge can run past the end of the
                         // RAM array. The out-of-range writes throw and are ignored, so the rest of
                         // the block is still copied.
                         try
@@ -380,9 +381,8 @@ namespace orichir
                         else
                             temp = sstring;
 
-                        // Spaces are removed before splitting. A space-delimited line therefore
-                        // collapses into a single token.
-                        temp = temp.Replace(" ", "");
+                        // Spaces are removed before splitting, unless they are the delimiter.
+                        temp = (delimiter == ' ') ? temp.Trim() : temp.Replace(" ", "");
                         // check if hex number $ or # or 0x found : hex number mode
 
                         if (temp.IndexOf("$") != -1)
@@ -526,7 +526,7 @@ namespace orichir
         {
             if (buffer == true)
             {
-                for (int i = 0; i < 7999; i++) OricScreenUndo[currentOricUndo, i] = oricGraf.hiresRam[i];
+                for (int i = 0; i < OricScreenUndo.GetLength(1); i++) OricScreenUndo[currentOricUndo, i] = oricGraf.hiresRam[i];
                 if (currentOricUndo < OricScreenUndo.GetLength(0) - 1) currentOricUndo++;
                 if (currentOricUndo == OricScreenUndo.GetLength(0) - 1)
                 {
@@ -538,7 +538,7 @@ namespace orichir
             }
             else
             {
-                for (int i = 0; i < 7999; i++)
+                for (int i = 0; i < OricScreenArray.GetLength(1); i++)
                     OricScreenArray[currentOricScreen, i] = oricGraf.hiresRam[i];
             }
         }
@@ -618,8 +618,8 @@ namespace orichir
         //	redo command
         private void redo()
         {
-            // Redo moves up only while the index stays within the buffer and the recorded maximum.
-            if ((currentOricUndo < OricScreenUndo.GetLength(0)) && (currentOricUndo <= currentMaxRedo))
+            // Redo moves up only while the next index stays within the buffer and the recorded maximum.
+            if ((currentOricUndo < OricScreenUndo.GetLength(0) - 1) && (currentOricUndo < currentMaxRedo))
             {
                 currentOricUndo++;
 
@@ -759,8 +759,7 @@ namespace orichir
                     // first click. A right click ends the line and re-arms this.
                     if (linedrawnCount == 0)	//only one undo for 3 clicks
                     {
-                        saveRamToScreenOrBuffer(true);
-                        currentOricUndo++;
+                        EditionAction();
                     }
                     linedrawnCount++;
                 }
@@ -785,6 +784,7 @@ namespace orichir
                 if (e.Button == MouseButtons.Right)
                 {
                     penDown = false;
+                    lastlinedrawnCount = linedrawnCount;
                     linedrawnCount = 0;
                 }
             }
@@ -1182,6 +1182,7 @@ namespace orichir
 
                 RamToGrid(oricGraf.hiresRam);
             }
+            formAIC.Dispose();
         }
 
         // test if the bit is set

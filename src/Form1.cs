@@ -65,6 +65,7 @@ namespace orichir
                                     else gr.FillRectangle(semiTransBrush4,new Rectangle(j+6, i, 6, 8));
                                 }
                             }
+                            semiTransBrush4.Dispose();
                             
                         }
 
@@ -80,6 +81,7 @@ namespace orichir
                             // selection of 3 columns by 10 rows starting at column 2, row 5 covers
                             // pixels x 12 to 29, y 5 to 14.
                             gr.FillRectangle(semiTransBrush3, new Rectangle(ColPosition * 6, RowPosition, ColCountSelected * 6, RowCountSelected));
+                            semiTransBrush3.Dispose();
                         }
 
                         if (EditGraphMode == 2)
@@ -129,23 +131,24 @@ namespace orichir
                                 }
 
                                 // While the pen is down the line is only a rubber band: both calls
-                                // draw with value 0, so nothing is set until the pen is released.
+                                // toggle with value 2, which takes the old band off and shows the
+                                // new one.
                                 if ((lastCurrentXpos != currentXpos) || (lastCurrentYpos != currentYpos))
                                 {
                                     /* on efface temporairement les coordonnées ( lastCurrentXpos,lastCurrentYpos ) du rectangle selectionné*/
-                                    oricGraf.drawLine(OrigXPos, OrigYpos, lastCurrentXpos, lastCurrentYpos, 0);
+                                    oricGraf.drawLine(OrigXPos, OrigYpos, lastCurrentXpos, lastCurrentYpos, 2);
                                     /* on re-trace la ligne */
-                                    oricGraf.drawLine(OrigXPos, OrigYpos, currentXpos, currentYpos, 0);
+                                    oricGraf.drawLine(OrigXPos, OrigYpos, currentXpos, currentYpos, 2);
 
                                 }
 
                             }
-                            // Once the pen is up, the line from the origin to the current position
-                            // is drawn with value 1, and this repeats on every tick while line
-                            // mode stays active.
-                            if (!penDown)
+                            // Once the right click has ended a line, the line from the origin to the
+                            // current position is drawn with value 1, on that tick only.
+                            if (!penDown && (lastlinedrawnCount > 0))
                             {
                                 oricGraf.drawLine(OrigXPos, OrigYpos, currentXpos, currentYpos, 1);
+                                lastlinedrawnCount = 0;
                             }
                             // The end point is remembered every tick so the next tick can detect
                             // movement.
@@ -162,6 +165,7 @@ namespace orichir
                             gr.DrawLine(blackPen1, 0, currentYpos, oricGraf.HiresScreenOriginalBitmap.Width, currentYpos);
                             /*draw a vertical line */
                             gr.DrawLine(blackPen1, currentXpos, 0, currentXpos, oricGraf.HiresScreenOriginalBitmap.Height);
+                            blackPen1.Dispose();
                         }
 
                         if (EditGraphMode == 64)
@@ -172,6 +176,7 @@ namespace orichir
                             // The highlight snaps to the 6x8 cell containing the mouse; x = 20, y
                             // = 13 gives a cell whose top-left is (18, 8).
                             gr.FillRectangle(semiTransBrush2, (currentXpos / 6) * 6, (currentYpos / 8) * 8, 6, 8);
+                            semiTransBrush2.Dispose();
                         }
 
                         if (HiresCursorShape == cursorShape.Pixel)
@@ -194,12 +199,14 @@ namespace orichir
                                 // The cursor is a 6-pixel horizontal stroke under the current
                                 // byte, matching its 6 pixels.
                                 gr.DrawLine(blackPen1, bytecursorX, bytecursorY, bytecursorX + 5, bytecursorY);
+                                blackPen1.Dispose();
                             }
                             else
                             {
                                 Pen blackPen1 = new Pen(Color.FromArgb(128, 0, 0, 0), 1);
                                 gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.GammaCorrected;
                                 gr.DrawLine(blackPen1, bytecursorX, bytecursorY, bytecursorX + 5, bytecursorY);
+                                blackPen1.Dispose();
 
                             }
                         }
@@ -299,23 +306,23 @@ namespace orichir
             }
 
             // Alt with the arrow keys moves the drawing cursor by one pixel without moving the
-            // grid's current cell. No bounds are checked here.
-            if (e.KeyCode == Keys.Right && e.Alt)
+            // grid's current cell, and never off the screen.
+            if (e.KeyCode == Keys.Right && e.Alt && currentXpos < oricGraf.oricHiresWith - 1)
             {
                 currentXpos++;
 
             }
-            if (e.KeyCode == Keys.Left && e.Alt)
+            if (e.KeyCode == Keys.Left && e.Alt && currentXpos > 0)
             {
                 currentXpos--;
 
             }
-            if (e.KeyCode == Keys.Up && e.Alt)
+            if (e.KeyCode == Keys.Up && e.Alt && currentYpos > 0)
             {
                 currentYpos--;
 
             }
-            if (e.KeyCode == Keys.Down && e.Alt)
+            if (e.KeyCode == Keys.Down && e.Alt && currentYpos < oricGraf.oricHiresHeight - 1)
             {
                 currentYpos++;
 
@@ -501,9 +508,8 @@ namespace orichir
 
                         if (isbin(CurrentCellValue) == true)
                         {
-                            // The value is parsed as a 16-bit number, so a string of 16 or more
-                            // binary digits can throw before this range test.
-                            if (System.Convert.ToInt16(CurrentCellValue, 2) < 256)
+                            // The value fits a byte when at most 8 digits follow its leading zeros.
+                            if (CurrentCellValue.TrimStart('0').Length <= 8)
 
                             {
                                 // Binary entries are shown padded to 8 digits, so "101" is
@@ -772,9 +778,11 @@ namespace orichir
 
         private void BitmapFromFilePicture()
         {
+            Bitmap oldBitmap = ImportedImageBitmap;
             ImportedImageBitmap = (Bitmap)Bitmap.FromFile(openFileDialog1.FileName);
             saveImportedImageBitmap = ImportedImageBitmap;
             pictureBoxImportPictureFile.Image = ImportedImageBitmap;
+            oldBitmap?.Dispose();
 
         }
 
@@ -786,6 +794,7 @@ namespace orichir
                 grtmp.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
                 grtmp.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.AssumeLinear;
                 grtmp.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;
+                grtmp.Dispose();
             }
 
             if (pictureBoxImportPictureFile.Image != null)
@@ -799,6 +808,7 @@ namespace orichir
 
                     // The preview is always 240 by 200, the size of the screen this grid edits.
                     Bitmap btm9 = new Bitmap(240, 200, 0, System.Drawing.Imaging.PixelFormat.Format24bppRgb, System.IntPtr.Zero);
+                    picturePictureFilePreview.Image?.Dispose();
                     picturePictureFilePreview.Image = btm9;
 
                     int distance = 1;
@@ -809,10 +819,9 @@ namespace orichir
 
                         // In auto-size mode the source is sampled every width/240 and height/200
                         // pixels. A 480x400 picture takes every second pixel, while a picture
-                        // smaller than the screen gives a step of 0, which repeats its top-left
-                        // pixel.
-                        distance = ImportedImageBitmap.Width / 240;
-                        Sidestep = ImportedImageBitmap.Height / 200;
+                        // smaller than the screen is read pixel for pixel.
+                        distance = Math.Max(1, ImportedImageBitmap.Width / 240);
+                        Sidestep = Math.Max(1, ImportedImageBitmap.Height / 200);
                     }
                     else
                     {
@@ -930,12 +939,11 @@ namespace orichir
                 // A file with no extension is read as raw binary.
                 if (filename.ToUpper() == ".BIN" || filename.ToUpper() == "")
                 {
+                    /*multi undo*/
+                    EditionAction();
 
                     if (oricGraf.readRawFile(openFileDialog1.FileName, filename.ToUpper(), ref ImagefileBitmap) == true)
                     {
-                        /*multi undo*/
-                        EditionAction();
-
                         RamToGrid(oricGraf.hiresRam);
 
                     }

@@ -609,7 +609,8 @@ namespace orichir {
         /// currentOricUndo, and then the index moves forward. When the index is already at the last
         /// slot (31 of 32), the index does not move. Instead the whole history shifts left by one,
         /// dropping the oldest snapshot. After that shift, slots 30 and 31 hold the same snapshot
-        /// until the next save overwrites slot 31.
+        /// until the next save overwrites slot 31. A new edit drops the levels that redo could
+        /// still reach.
         /// </summary>
         private void EditionAction() {
             saveRamToScreenOrBuffer(UndoMemoryMode);
@@ -618,13 +619,14 @@ namespace orichir {
             }
             else
                 leftShiftScreen(ref OricScreenUndo);
+            currentMaxRedo = currentOricUndo;
 
             UndoRedoHandler();
         }
 
         /// <summary>
         /// Keeps the undo and redo menu items and buttons in step with the history indices.
-        /// currentMaxRedo is only ever raised here, never lowered. Redo is enabled only while
+        /// currentMaxRedo is only raised here; EditionAction lowers it. Redo is enabled only while
         /// currentMaxRedo is above currentOricUndo.
         /// </summary>
         private void UndoRedoHandler() {

@@ -172,6 +172,7 @@ public bool readTapeFile(string pathSource,string extension,ref Bitmap BitmapFil
           catch (FileNotFoundException ex)
             {
             Console.WriteLine(ex.Message);
+            return false;
             }
 
 
@@ -224,9 +225,10 @@ public bool readRawFile(string pathSource,string extension,ref Bitmap BitmapFile
       catch (FileNotFoundException ex)
         {
         Console.WriteLine(ex.Message);
+        return false;
         }
 
-		if (!HiresRamFromTape(rawFile, ref  hiresRam))
+		if (HiresRamFromRawFile(rawFile, ref  hiresRam))
 			  retour = true;
 			else 
 				retour = false;
@@ -284,6 +286,8 @@ char[] car = new char[16];
 
      int iImageOffset=0;
 
+      // A file that ends inside the header is not a tape.
+      try {
       		// on passe les sync bytes
 		while (tapefile[htmlHeaderIndex] == 0x16)
         htmlHeaderIndex++;
@@ -321,6 +325,8 @@ char[] car = new char[16];
 
       while ((tapefile[htmlHeaderIndex] !=0x00)  && (index < 16))
         car[index++] = (char)tapefile[htmlHeaderIndex++];
+      }
+      catch (IndexOutOfRangeException) { erreur = true; }
           
 
       if (erreur) test=false;
@@ -553,6 +559,7 @@ string  colorFromByte(byte bytecolor){
 public void	Setzoomfactor(byte zoom)
 	{
 	    zoomfactor = zoom;
+      if (HiresScreenOriginalBitmapX != null) HiresScreenOriginalBitmapX.Dispose();
       // With zoom 2 this bitmap is 480x400. Its byte size grows with the square of the zoom.
       HiresScreenOriginalBitmapX = new Bitmap(oricHiresWidthPixel*zoomfactor, oricHiresHeightPixel*zoomfactor, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 	}
@@ -569,7 +576,7 @@ int ystep=1,err=0;
 dx = x2 - x1;
 dy = y2 - y1;
 y=y1;
-d = dx;
+d = -dx;
 inc1 = dy * 2;
 inc2 = -dx * 2;
 
@@ -581,8 +588,9 @@ for (x=x1;x<=x2;x++)
 	   drawPixel(x,y,1);
         if (d + inc1 >= 0) {
             y++;
+            d += inc2;
         }
-        d += inc2;
+        d += inc1;
         
 
 }

@@ -31,15 +31,37 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Open_BinFile_IsLoadedRawAfterItsPrompt()
+        public void Open_BinFile_IsLoadedRawWithNoPrompt_AndUndoGivesBackTheOldScreen()
         {
             string path = Ui.TempFile("pic.bin");
             File.WriteAllBytes(path, Picture());
             Ui.Run(f =>
             {
-                Ui.Answer(Ui.Choose(path), Ui.Reply(DialogResult.Yes));
+                Ui.Edit(f, 0, 0, "1");
+                Ui.Answer(Ui.Choose(path));
                 Ui.Get<ToolStripMenuItem>(f, "openFileToolStripMenuItem").PerformClick();
                 Assert.Equal(Picture(), Ui.Ram(f));
+                Ui.Get<ToolStripButton>(f, "toolStripButtonUndo").PerformClick();
+                Assert.Equal(1, Ui.Ram(f)[0]);
+                Assert.Equal(64, Ui.Ram(f)[1]);
+            });
+        }
+
+        [Fact]
+        public void Open_ShortTape_IsNotATape_AndAMissingFileFailsQuietly()
+        {
+            string path = Ui.TempFile("short.tap");
+            File.WriteAllBytes(path, new byte[] { 0x16, 0x16, 0x24 });
+            Ui.Run(f =>
+            {
+                Ui.Answer(Ui.Choose(path), Ui.Reply(DialogResult.Yes));
+                Ui.Get<ToolStripButton>(f, "toolStripButtonImportTap").PerformClick();
+                Assert.Equal(new byte[] { 0x16, 0x16, 0x24, 64 }, Ui.Ram(f).Take(4));
+
+                object graf = Ui.Get<object>(f, "oricGraf");
+                string missing = Ui.TempFile("missing.tap");
+                Assert.False((bool)Ui.Call(graf, "readTapeFile", missing, ".TAP", null));
+                Assert.False((bool)Ui.Call(graf, "readRawFile", missing, ".BIN", null));
             });
         }
 

@@ -49,6 +49,8 @@ namespace OricHir.Tests
                 Ui.Edit(f, 0, 2, "101");
                 Ui.Edit(f, 1, 2, "111111111");
                 Ui.Edit(f, 2, 2, "12");
+                Ui.Edit(f, 3, 2, "1111111111111111");
+                Assert.Equal("01000000", Ui.Cell(f, 3, 2));
                 Assert.Equal("00000101", Ui.Cell(f, 0, 2));
                 Assert.Equal("01000000", Ui.Cell(f, 1, 2));
                 Assert.Equal("01000000", Ui.Cell(f, 2, 2));
@@ -128,6 +130,11 @@ namespace OricHir.Tests
                 byte[] ram = Ui.Ram(f);
                 Assert.Equal(new byte[] { 1, 2, 3, 64 }, new[] { ram[20 * 40 + 10], ram[20 * 40 + 11], ram[21 * 40 + 10], ram[21 * 40 + 11] });
                 Assert.Equal("3", Ui.Cell(f, 10, 21));
+
+                // Bytes past the last column are dropped, not wrapped into the next row.
+                Ui.Select(f, 39, 30);
+                paste.PerformClick();
+                Assert.Equal(new byte[] { 1, 64, 3 }, new[] { ram[30 * 40 + 39], ram[31 * 40], ram[31 * 40 + 39] });
             });
         }
 
@@ -171,6 +178,15 @@ namespace OricHir.Tests
                 Ui.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Down | Keys.Alt));
                 Assert.Equal(x + 1, Ui.Get<int>(f, "currentXpos"));
                 Assert.Equal(y + 2, Ui.Get<int>(f, "currentYpos"));
+
+                // The cursor stops at the screen's edge, where the pixel pointer is still drawn.
+                Ui.Get<RadioButton>(f, "radioButtonCursorShapePixel").Checked = true;
+                Ui.Select(f, 0, 0);
+                Ui.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Left | Keys.Alt));
+                Ui.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Up | Keys.Alt));
+                Ui.Pump(100);
+                Assert.Equal(0, Ui.Get<int>(f, "currentXpos"));
+                Assert.Equal(0, Ui.Get<int>(f, "currentYpos"));
             });
         }
     }

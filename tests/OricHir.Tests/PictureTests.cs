@@ -11,19 +11,19 @@ namespace OricHir.Tests
     public class PictureTests
     {
         /// <summary>
-        /// Opens a 480 x 400 picture: its left half white, but for a grey band along the top, and
-        /// its right half black.
+        /// Opens a picture, 480 x 400 unless told otherwise: its left half white, but for a grey
+        /// band along the top, and its right half black.
         /// </summary>
-        static void OpenPicture(Form1 f)
+        static void OpenPicture(Form1 f, int width = 480, int height = 400)
         {
             string path = Ui.TempFile("half.png");
-            using (var bmp = new Bitmap(480, 400))
+            using (var bmp = new Bitmap(width, height))
             {
                 using (var g = Graphics.FromImage(bmp))
                 {
                     g.Clear(Color.Black);
-                    g.FillRectangle(Brushes.White, 0, 0, 240, 400);
-                    g.FillRectangle(new SolidBrush(Color.FromArgb(150, 150, 150)), 0, 0, 240, 4);
+                    g.FillRectangle(Brushes.White, 0, 0, width / 2, height);
+                    g.FillRectangle(new SolidBrush(Color.FromArgb(150, 150, 150)), 0, 0, width / 2, 4);
                 }
                 bmp.Save(path, ImageFormat.Png);
             }
@@ -74,6 +74,19 @@ namespace OricHir.Tests
                 Assert.Equal(200, green.Value);
                 Ui.Mouse(red, "MouseUp", MouseButtons.Left, 1, 1);
                 Assert.Equal(64, At(f, 0, 0));
+            });
+        }
+
+        [Fact]
+        public void AutoSize_PictureSmallerThanTheScreen_IsReadPixelForPixel()
+        {
+            Ui.Run(f =>
+            {
+                OpenPicture(f, 120, 100);
+                Ui.Get<CheckBox>(f, "checkBoxAutoSizeCapture").Checked = true;
+                Assert.Equal(127, At(f, 9, 99));
+                Assert.Equal(64, At(f, 10, 50));
+                Assert.Equal(64, At(f, 0, 100));
             });
         }
 

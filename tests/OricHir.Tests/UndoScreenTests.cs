@@ -27,6 +27,13 @@ namespace OricHir.Tests
                 Ui.Get<ToolStripMenuItem>(f, "redoToolStripMenuItemRedo").PerformClick();
                 Assert.Equal(2, Ui.Ram(f)[0]);
                 Assert.False(Button(f, "toolStripButtonRedo").Enabled);
+
+                // A new edit after undoing drops the levels redo could still reach.
+                Button(f, "toolStripButtonUndo").PerformClick();
+                Button(f, "toolStripButtonUndo").PerformClick();
+                Ui.Edit(f, 0, 0, "9");
+                Assert.False(Button(f, "toolStripButtonRedo").Enabled);
+                Assert.False(Ui.Get<ToolStripMenuItem>(f, "redoToolStripMenuItemRedo").Enabled);
             });
         }
 
@@ -81,6 +88,8 @@ namespace OricHir.Tests
             Ui.Run(f =>
             {
                 Ui.Edit(f, 5, 5, "1");
+                Ui.Edit(f, 5, 5, "2");
+                Button(f, "toolStripButtonUndo").PerformClick();
                 Ui.Answer(Ui.Reply(DialogResult.No));
                 Button(f, "toolStripButton3").PerformClick();
                 Assert.Equal(1, Ui.Ram(f)[205]);
@@ -90,6 +99,9 @@ namespace OricHir.Tests
                 Assert.All(Ui.Ram(f), b => Assert.Equal(64, b));
                 Assert.Equal("64", Ui.Cell(f, 5, 5));
                 Assert.False(Button(f, "toolStripButtonUndo").Enabled);
+                // Redo has nothing left to bring back after the clear.
+                Ui.Get<ToolStripMenuItem>(f, "redoToolStripMenuItemRedo").PerformClick();
+                Assert.Equal(64, Ui.Ram(f)[205]);
             });
         }
     }
