@@ -252,7 +252,7 @@ namespace orichir
             }
         }
 
-        private void toolStripButton6_Click(object sender, EventArgs e)
+        private void toolStripButtonCaptureSprite_Click(object sender, EventArgs e)
         {
 
         }
@@ -557,16 +557,16 @@ namespace orichir
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void dataGridView1_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        private void dataGridViewHires_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            DataGridView dataGridView1 = (DataGridView)sender;
+            DataGridView grid = (DataGridView)sender;
             // Holding Ctrl turns multi-selection off in the grid. Any other key turns it back on.
             if (e.KeyData == (Keys.ControlKey | Keys.Control))
             {
-                dataGridView1.MultiSelect = false;
+                grid.MultiSelect = false;
             }
             else
-                dataGridView1.MultiSelect = true;
+                grid.MultiSelect = true;
             display_coordinates(dataGridViewHires.CurrentCell.ColumnIndex, dataGridViewHires.CurrentCell.RowIndex);
         }
 
@@ -670,7 +670,7 @@ namespace orichir
         // mouse button clicked interactions
 
         #region this is the editor screen mouse click and pressed
-        private void PictureBox2_MouseClick(object sender, MouseEventArgs e)
+        private void pictureBoxManifiedView_MouseClick(object sender, MouseEventArgs e)
         {
             mb = e.Button;
 
@@ -835,7 +835,7 @@ namespace orichir
             statusStrip1.Items[0].Text = "double click here to activate the screen byte cursor. So you can use arrow keys to move. Shift+arrow keys to select a block";
         }
 
-        private void dataGridView1_MouseEnter(object sender, EventArgs e)
+        private void dataGridViewHires_MouseEnter(object sender, EventArgs e)
         {
             statusStrip1.Items[0].Text = "click here to modify or select Hires bytes. Click right for contextual operations. So you can use arrows keys to move";
         }
@@ -890,7 +890,7 @@ namespace orichir
             return ((a.ToArgb() & 0xffffff) == (b.ToArgb() & 0xffffff));
         }
 
-        private void dataGridView1_CellEnter(object sender, DataGridViewCellEventArgs e)
+        private void dataGridViewHires_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
 
             display_coordinates(e.ColumnIndex * oricGraf.zoomfactor, e.RowIndex * oricGraf.zoomfactor);
@@ -915,7 +915,7 @@ namespace orichir
 
         }
 
-        private void toolStripSplitButton1_ButtonClick(object sender, EventArgs e)
+        private void toolStripSplitButtonShowGrid_ButtonClick(object sender, EventArgs e)
         {
             if (showGrid == false)
             {
@@ -964,7 +964,7 @@ namespace orichir
 
         }
 
-        private void dataGridView1_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        private void dataGridViewHires_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
         }
 
@@ -1011,7 +1011,7 @@ namespace orichir
             }
         }
 
-        private void numericUpDownG_ValueChanged(object sender, EventArgs e)
+        private void numericUpDown_Green_ValueChanged(object sender, EventArgs e)
         {
             if (checkBoxChainRGB.Checked == true)
             {
@@ -1020,7 +1020,7 @@ namespace orichir
             }
         }
 
-        private void numericUpDownB_ValueChanged(object sender, EventArgs e)
+        private void numericUpDown_Blue_ValueChanged(object sender, EventArgs e)
         {
             if (checkBoxChainRGB.Checked == true)
             {

@@ -102,13 +102,13 @@ namespace orichir {
             this.toolStripButtonImportTap = new System.Windows.Forms.ToolStripButton();
             this.toolStripExportTap = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonNewScreen = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonCursorMode = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonPixelMode = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonLineMode = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripButton6 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonCaptureSprite = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonUndo = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonRedo = new System.Windows.Forms.ToolStripButton();
             this.toolStripSplitButtonShowGrid = new System.Windows.Forms.ToolStripSplitButton();
@@ -336,7 +336,7 @@ namespace orichir {
             this.label_hires_y_pos.Size = new System.Drawing.Size(23, 25);
             this.label_hires_y_pos.TabIndex = 6;
             this.label_hires_y_pos.Text = "y";
-            this.label_hires_y_pos.Click += new System.EventHandler(this.Label2_Click);
+            this.label_hires_y_pos.Click += new System.EventHandler(this.label_hires_y_pos_Click);
             // 
             // panelManifiedView
             // 
@@ -359,10 +359,10 @@ namespace orichir {
             this.pictureBoxManifiedView.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.pictureBoxManifiedView.TabIndex = 5;
             this.pictureBoxManifiedView.TabStop = false;
-            this.pictureBoxManifiedView.MouseClick += new System.Windows.Forms.MouseEventHandler(this.PictureBox2_MouseClick);
+            this.pictureBoxManifiedView.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pictureBoxManifiedView_MouseClick);
             this.pictureBoxManifiedView.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.PictureBoxManifiedView_MouseDoubleClick);
             this.pictureBoxManifiedView.MouseEnter += new System.EventHandler(this.pictureBoxManifiedView_MouseEnter);
-            this.pictureBoxManifiedView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.PictureBox2_MouseMove);
+            this.pictureBoxManifiedView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBoxManifiedView_MouseMove);
             this.pictureBoxManifiedView.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PictureBoxManifiedView_PreviewKeyDown);
             // 
             // timer1
@@ -608,15 +608,15 @@ namespace orichir {
             this.dataGridViewHires.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dataGridViewHires.Size = new System.Drawing.Size(934, 632);
             this.dataGridViewHires.TabIndex = 0;
-            this.dataGridViewHires.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.DataGridView1_CellBeginEdit);
-            this.dataGridViewHires.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
-            this.dataGridViewHires.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridView1_CellEndEdit);
-            this.dataGridViewHires.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellEnter);
-            this.dataGridViewHires.CellStateChanged += new System.Windows.Forms.DataGridViewCellStateChangedEventHandler(this.DataGridView1_CellStateChanged);
-            this.dataGridViewHires.SelectionChanged += new System.EventHandler(this.DataGridView1_SelectionChanged);
-            this.dataGridViewHires.MouseEnter += new System.EventHandler(this.dataGridView1_MouseEnter);
-            this.dataGridViewHires.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.dataGridView1_PreviewKeyDown);
-            this.dataGridViewHires.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DataGridView1_KeyDown);
+            this.dataGridViewHires.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dataGridViewHires_CellBeginEdit);
+            this.dataGridViewHires.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewHires_CellClick);
+            this.dataGridViewHires.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewHires_CellEndEdit);
+            this.dataGridViewHires.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewHires_CellEnter);
+            this.dataGridViewHires.CellStateChanged += new System.Windows.Forms.DataGridViewCellStateChangedEventHandler(this.dataGridViewHires_CellStateChanged);
+            this.dataGridViewHires.SelectionChanged += new System.EventHandler(this.dataGridViewHires_SelectionChanged);
+            this.dataGridViewHires.MouseEnter += new System.EventHandler(this.dataGridViewHires_MouseEnter);
+            this.dataGridViewHires.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.dataGridViewHires_PreviewKeyDown);
+            this.dataGridViewHires.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridViewHires_KeyDown);
             // 
             // textBoxListing
             // 
@@ -630,7 +630,7 @@ namespace orichir {
             this.textBoxListing.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.textBoxListing.Size = new System.Drawing.Size(934, 135);
             this.textBoxListing.TabIndex = 12;
-            this.textBoxListing.TextChanged += new System.EventHandler(this.TextBox1_TextChanged);
+            this.textBoxListing.TextChanged += new System.EventHandler(this.textBoxListing_TextChanged);
             this.textBoxListing.MouseEnter += new System.EventHandler(this.textBoxListing_MouseEnter);
             // 
             // groupBoxCellValue
@@ -1024,7 +1024,7 @@ namespace orichir {
             this.numericUpDown_Blue.Size = new System.Drawing.Size(82, 32);
             this.numericUpDown_Blue.TabIndex = 9;
             this.numericUpDown_Blue.Value = new decimal(new int[] { 127, 0, 0, 0 });
-            this.numericUpDown_Blue.ValueChanged += new System.EventHandler(this.numericUpDownB_ValueChanged);
+            this.numericUpDown_Blue.ValueChanged += new System.EventHandler(this.numericUpDown_Blue_ValueChanged);
             this.numericUpDown_Blue.MouseUp += new System.Windows.Forms.MouseEventHandler(this.numericUpDown_Blue_MouseUp);
             // 
             // numericUpDown_Green
@@ -1036,7 +1036,7 @@ namespace orichir {
             this.numericUpDown_Green.Size = new System.Drawing.Size(82, 32);
             this.numericUpDown_Green.TabIndex = 8;
             this.numericUpDown_Green.Value = new decimal(new int[] { 127, 0, 0, 0 });
-            this.numericUpDown_Green.ValueChanged += new System.EventHandler(this.numericUpDownG_ValueChanged);
+            this.numericUpDown_Green.ValueChanged += new System.EventHandler(this.numericUpDown_Green_ValueChanged);
             this.numericUpDown_Green.MouseUp += new System.Windows.Forms.MouseEventHandler(this.numericUpDown_Green_MouseUp);
             // 
             // numericUpDown_Red
@@ -1195,7 +1195,7 @@ namespace orichir {
             // toolStripMainFunctions
             // 
             this.toolStripMainFunctions.ImageScalingSize = new System.Drawing.Size(24, 24);
-            this.toolStripMainFunctions.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButtonImportTap, this.toolStripExportTap, this.toolStripSeparator3, this.toolStripButton3, this.toolStripSeparator1, this.toolStripButtonCursorMode, this.toolStripButtonPixelMode, this.toolStripButtonLineMode, this.toolStripSeparator2, this.toolStripButton6, this.toolStripButtonUndo, this.toolStripButtonRedo, this.toolStripSplitButtonShowGrid, this.toolStripButtonAIC, this.toolStripButtonFloodFill, this.toolStripButtonDawLine, this.toolStripButton_char_capture_mode });
+            this.toolStripMainFunctions.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButtonImportTap, this.toolStripExportTap, this.toolStripSeparator3, this.toolStripButtonNewScreen, this.toolStripSeparator1, this.toolStripButtonCursorMode, this.toolStripButtonPixelMode, this.toolStripButtonLineMode, this.toolStripSeparator2, this.toolStripButtonCaptureSprite, this.toolStripButtonUndo, this.toolStripButtonRedo, this.toolStripSplitButtonShowGrid, this.toolStripButtonAIC, this.toolStripButtonFloodFill, this.toolStripButtonDawLine, this.toolStripButton_char_capture_mode });
             this.toolStripMainFunctions.Location = new System.Drawing.Point(0, 0);
             this.toolStripMainFunctions.Name = "toolStripMainFunctions";
             this.toolStripMainFunctions.Padding = new System.Windows.Forms.Padding(0, 0, 4, 0);
@@ -1231,16 +1231,16 @@ namespace orichir {
             this.toolStripSeparator3.Name = "toolStripSeparator3";
             this.toolStripSeparator3.Size = new System.Drawing.Size(6, 38);
             // 
-            // toolStripButton3
+            // toolStripButtonNewScreen
             // 
-            this.toolStripButton3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton3.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton3.Image")));
-            this.toolStripButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton3.Name = "toolStripButton3";
-            this.toolStripButton3.Size = new System.Drawing.Size(46, 32);
-            this.toolStripButton3.Text = "toolStripButton3";
-            this.toolStripButton3.ToolTipText = "New Screen";
-            this.toolStripButton3.Click += new System.EventHandler(this.ToolStripButton3_Click);
+            this.toolStripButtonNewScreen.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonNewScreen.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonNewScreen.Image")));
+            this.toolStripButtonNewScreen.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButtonNewScreen.Name = "toolStripButtonNewScreen";
+            this.toolStripButtonNewScreen.Size = new System.Drawing.Size(46, 32);
+            this.toolStripButtonNewScreen.Text = "toolStripButton3";
+            this.toolStripButtonNewScreen.ToolTipText = "New Screen";
+            this.toolStripButtonNewScreen.Click += new System.EventHandler(this.ToolStripButtonNewScreen_Click);
             // 
             // toolStripSeparator1
             // 
@@ -1270,7 +1270,7 @@ namespace orichir {
             this.toolStripButtonPixelMode.Size = new System.Drawing.Size(46, 32);
             this.toolStripButtonPixelMode.Text = "toolStripButtonPixelMode";
             this.toolStripButtonPixelMode.ToolTipText = "draw pixel";
-            this.toolStripButtonPixelMode.Click += new System.EventHandler(this.ToolStripButton2_Click);
+            this.toolStripButtonPixelMode.Click += new System.EventHandler(this.ToolStripButtonPixelMode_Click);
             // 
             // toolStripButtonLineMode
             // 
@@ -1289,17 +1289,17 @@ namespace orichir {
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(6, 38);
             // 
-            // toolStripButton6
+            // toolStripButtonCaptureSprite
             // 
-            this.toolStripButton6.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton6.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton6.Image")));
-            this.toolStripButton6.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton6.Name = "toolStripButton6";
-            this.toolStripButton6.Size = new System.Drawing.Size(46, 32);
-            this.toolStripButton6.Text = "toolStripButton6";
-            this.toolStripButton6.ToolTipText = "Capture sprite";
-            this.toolStripButton6.Visible = false;
-            this.toolStripButton6.Click += new System.EventHandler(this.toolStripButton6_Click);
+            this.toolStripButtonCaptureSprite.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonCaptureSprite.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonCaptureSprite.Image")));
+            this.toolStripButtonCaptureSprite.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButtonCaptureSprite.Name = "toolStripButtonCaptureSprite";
+            this.toolStripButtonCaptureSprite.Size = new System.Drawing.Size(46, 32);
+            this.toolStripButtonCaptureSprite.Text = "toolStripButton6";
+            this.toolStripButtonCaptureSprite.ToolTipText = "Capture sprite";
+            this.toolStripButtonCaptureSprite.Visible = false;
+            this.toolStripButtonCaptureSprite.Click += new System.EventHandler(this.toolStripButtonCaptureSprite_Click);
             // 
             // toolStripButtonUndo
             // 
@@ -1335,7 +1335,7 @@ namespace orichir {
             this.toolStripSplitButtonShowGrid.Size = new System.Drawing.Size(51, 32);
             this.toolStripSplitButtonShowGrid.Text = "toolStripSplitButtonShowGrid";
             this.toolStripSplitButtonShowGrid.ToolTipText = "show grid 6x8 pixels";
-            this.toolStripSplitButtonShowGrid.ButtonClick += new System.EventHandler(this.toolStripSplitButton1_ButtonClick);
+            this.toolStripSplitButtonShowGrid.ButtonClick += new System.EventHandler(this.toolStripSplitButtonShowGrid_ButtonClick);
             // 
             // lowToolStripMenuItem
             // 
@@ -1438,7 +1438,7 @@ namespace orichir {
             this.checkBoxHideByteCursor.TabIndex = 33;
             this.checkBoxHideByteCursor.Text = "Hide Byte Cursor ";
             this.checkBoxHideByteCursor.UseVisualStyleBackColor = true;
-            this.checkBoxHideByteCursor.CheckedChanged += new System.EventHandler(this.checkBoxHideCursor_CheckedChanged);
+            this.checkBoxHideByteCursor.CheckedChanged += new System.EventHandler(this.checkBoxHideByteCursor_CheckedChanged);
             // 
             // checkBoxHiresScreenAutoScroll
             // 

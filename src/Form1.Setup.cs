@@ -195,13 +195,13 @@ namespace orichir {
         private ToolStripButton toolStripButtonImportTap;
         private ToolStripButton toolStripExportTap;
         private ToolStripSeparator toolStripSeparator3;
-        private ToolStripButton toolStripButton3;
+        private ToolStripButton toolStripButtonNewScreen;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripButton toolStripButtonCursorMode;
         private ToolStripButton toolStripButtonPixelMode;
         private ToolStripButton toolStripButtonLineMode;
         private ToolStripSeparator toolStripSeparator2;
-        private ToolStripButton toolStripButton6;
+        private ToolStripButton toolStripButtonCaptureSprite;
         private ToolStripButton toolStripButtonUndo;
         private ToolStripButton toolStripButtonRedo;
         private ToolStripSeparator cutToolStripMenuItem;
@@ -585,11 +585,11 @@ namespace orichir {
 
         }
 
-        private void Label2_Click(object sender, EventArgs e) {
+        private void label_hires_y_pos_Click(object sender, EventArgs e) {
 
         }
 
-        private void DataGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
+        private void dataGridViewHires_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
 
         }
 

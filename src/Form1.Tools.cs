@@ -264,7 +264,7 @@ namespace orichir
             }
         }
 
-        void checkBoxHideCursor_CheckedChanged(object sender, EventArgs e)
+        void checkBoxHideByteCursor_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBoxHideByteCursor.Checked == true) showByteCursor = false;
             else showByteCursor = true;
@@ -298,7 +298,7 @@ namespace orichir
             label_hires_x_pos.Text = currentXpos.ToString() + "|" + (currentXpos / 6).ToString();
             label_hires_y_pos.Text = currentYpos.ToString();
         }
-        void PictureBox2_MouseMove(object sender, MouseEventArgs e)
+        void pictureBoxManifiedView_MouseMove(object sender, MouseEventArgs e)
         {
             display_coordinates(e.X,e.Y);
         }

@@ -280,7 +280,7 @@ namespace orichir
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void DataGridView1_SelectionChanged(object sender, EventArgs e)
+        private void dataGridViewHires_SelectionChanged(object sender, EventArgs e)
         {
 
             int xmin = 0, xmax = 0, ymin = 0, ymax = 0;
@@ -290,12 +290,12 @@ namespace orichir
             toolStripTextBoxCaptureCoord.Text = "[x],[y],[width],[height] : " + GridselectedBox.xmin.ToString() + "," + GridselectedBox.ymin.ToString() + "," + GridselectedBox.width.ToString() + "," + GridselectedBox.height.ToString();
         }
 
-        private void DataGridView1_KeyPress(object sender, KeyPressEventArgs e)
+        private void dataGridViewHires_KeyPress(object sender, KeyPressEventArgs e)
         {
 
         }
 
-        private void DataGridView1_KeyDown(object sender, KeyEventArgs e)
+        private void dataGridViewHires_KeyDown(object sender, KeyEventArgs e)
         {
             // A lone Control key press is swallowed, so it neither starts a cell edit nor gets
             // passed on to the grid.
@@ -424,7 +424,7 @@ namespace orichir
         /// and stores the decoded byte in hiresRam. Values that are rejected fall back to the text
         /// captured in CellBeginEdit.
         /// </summary>
-        private void DataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        private void dataGridViewHires_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
 
             string CurrentCellValue = dataGridViewHires.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
@@ -554,7 +554,7 @@ namespace orichir
         {
         }
 
-        private void DataGridView1_CellStateChanged(object sender, DataGridViewCellStateChangedEventArgs e)
+        private void dataGridViewHires_CellStateChanged(object sender, DataGridViewCellStateChangedEventArgs e)
         {
 
 
@@ -608,7 +608,7 @@ namespace orichir
 
         }
 
-        private void TextBox1_TextChanged(object sender, EventArgs e)
+        private void textBoxListing_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -622,7 +622,7 @@ namespace orichir
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ToolStripButton2_Click(object sender, EventArgs e)
+        private void ToolStripButtonPixelMode_Click(object sender, EventArgs e)
         {
             penDown = false;
             pictureBoxManifiedView.Cursor = Cursors.Hand;
@@ -692,7 +692,7 @@ namespace orichir
             }
         }
 
-        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void dataGridViewHires_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView dgv = (DataGridView)sender;
             dgv.MultiSelect = true;
@@ -983,7 +983,7 @@ namespace orichir
             toolStripButtonRedo.Enabled = false;
         }
 
-        private void ToolStripButton3_Click(object sender, EventArgs e)
+        private void ToolStripButtonNewScreen_Click(object sender, EventArgs e)
         {
             DialogResult res = MessageBox.Show("Do you want to erase this screen n°: " + (listBoxScreenSelect.SelectedIndex + 1).ToString(),
                 "New empty Screen", MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
@@ -1006,7 +1006,7 @@ namespace orichir
 
         }
 
-        private void DataGridView1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        private void dataGridViewHires_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
 
             int colIndex = dataGridViewHires.CurrentCell.ColumnIndex;

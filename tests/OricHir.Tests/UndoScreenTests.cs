@@ -91,11 +91,11 @@ namespace OricHir.Tests
                 Ui.Edit(f, 5, 5, "2");
                 Button(f, "toolStripButtonUndo").PerformClick();
                 Ui.Answer(Ui.Reply(DialogResult.No));
-                Button(f, "toolStripButton3").PerformClick();
+                Button(f, "toolStripButtonNewScreen").PerformClick();
                 Assert.Equal(1, Ui.Ram(f)[205]);
 
                 Ui.Answer(Ui.Reply(DialogResult.Yes));
-                Button(f, "toolStripButton3").PerformClick();
+                Button(f, "toolStripButtonNewScreen").PerformClick();
                 Assert.All(Ui.Ram(f), b => Assert.Equal(64, b));
                 Assert.Equal("64", Ui.Cell(f, 5, 5));
                 Assert.False(Button(f, "toolStripButtonUndo").Enabled);
