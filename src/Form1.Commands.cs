@@ -23,9 +23,9 @@ namespace orichir
             // clipBoardByteArray, read row by row, so the caller must fill and sort that array
             // first. With the format box checked, each selection row becomes one DATA or .byt
             // line; unchecked, the bytes run on in one stream.
-            string str = "";
+            string separator = "";
             string str1 = "";
-            string strhex = "";
+            string lineValues = "";
             string text = "";
             int basicLineCode = 10;
             int bytearraycount = 0;
@@ -59,13 +59,13 @@ namespace orichir
             //              row
             for (int row = 0; row < selectedBox.height; row++)
             {
-                strhex = "";
+                lineValues = "";
                 str1 = "";
 
                 for (int col = 0; col < selectedBox.width; col++)
                 {
                     // Every value is followed by a comma unless one of the rules below clears it.
-                    str = ",";
+                    separator = ",";
 
                     // The stored byte is turned into decimal text first. The hex and binary
                     // branches parse it back, so every format starts from the same 0 to 255 value.
@@ -117,26 +117,26 @@ namespace orichir
 
                     // In formatted BASIC and assembler output each row is its own statement, so
                     // the last value of a row takes no comma.
-                    if ((radioButtonLangBasic.Checked == true) && (col == selectedBox.width - 1) && (checkBoxListingFormat.Checked == true)) str = ""; //no comma as last bytes
-                    if ((radioButtonLangASM.Checked == true) && (col == selectedBox.width - 1) && (checkBoxListingFormat.Checked == true)) str = ""; //no comma as last bytes
+                    if ((radioButtonLangBasic.Checked == true) && (col == selectedBox.width - 1) && (checkBoxListingFormat.Checked == true)) separator = ""; //no comma as last bytes
+                    if ((radioButtonLangASM.Checked == true) && (col == selectedBox.width - 1) && (checkBoxListingFormat.Checked == true)) separator = ""; //no comma as last bytes
                     // The very last byte of the selection never takes a comma, in any language or
                     // format.
-                    if ((row == (selectedBox.height - 1)) && (col == (selectedBox.width - 1))) str = ""; //no comma as last bytes
+                    if ((row == (selectedBox.height - 1)) && (col == (selectedBox.width - 1))) separator = ""; //no comma as last bytes
 
-                    strhex = strhex + text + sbytevalue + str;
+                    lineValues = lineValues + text + sbytevalue + separator;
                     numbercount++;
                     bytearraycount++;
                     // Unformatted BASIC ends its DATA line after the 21st value, unless that is
                     // the last byte, and starts the next one, so line numbers go 10, 20, 30 and so on.
                     if ((radioButtonLangBasic.Checked == true) && (checkBoxListingFormat.Checked == false))
                     {
-                        if ((numbercount > 20) && (str != ""))
+                        if ((numbercount > 20) && (separator != ""))
                         {
                             basicLineCode = basicLineCode + 10;
                             // The values gathered so far close the current line, without the
                             // comma after the last of them.
-                            textBoxListing.AppendText(strhex.TrimEnd(',') + Environment.NewLine + basicLineCode.ToString() + " DATA ");
-                            strhex = "";
+                            textBoxListing.AppendText(lineValues.TrimEnd(',') + Environment.NewLine + basicLineCode.ToString() + " DATA ");
+                            lineValues = "";
                             numbercount = 0;
                         }
                     }
@@ -157,8 +157,8 @@ namespace orichir
                     textBoxListing.AppendText(str1);
                 }
 
-                if (checkBoxListingFormat.Checked == true) textBoxListing.AppendText(strhex + Environment.NewLine);  //new line
-                else textBoxListing.AppendText(strhex);
+                if (checkBoxListingFormat.Checked == true) textBoxListing.AppendText(lineValues + Environment.NewLine);  //new line
+                else textBoxListing.AppendText(lineValues);
 
                 // The C array is closed only after the last row has been written.
                 if ((radioButtonLangC.Checked == true) && (row == selectedBox.height - 1))
@@ -338,11 +338,11 @@ namespace orichir
             int width = 0;
             int height = 0;
 
-            string[] s = File.ReadAllLines(filename);
+            string[] lines = File.ReadAllLines(filename);
             int address = 0;
 
             byte numberMode = 0;
-            int counter = -1;
+            int keywordIndex = -1;
             byte intnumber = 0;
             string temp = "";
             char delimiter;	//-
@@ -356,30 +356,30 @@ namespace orichir
             //	loop for lines
 
             address = 0;
-            foreach (string sstring in s)
+            foreach (string line in lines)
             {
-                if (sstring != "")
+                if (line != "")
                 {
-                    counter = 0;
+                    keywordIndex = 0;
                     // If a line holds both keywords, DATA takes precedence because it is checked
                     // last.
-                    if (sstring.ToUpper().IndexOf(".BYT") != -1) counter = sstring.ToUpper().IndexOf(".BYT");
-                    if (sstring.ToUpper().IndexOf("DATA") != -1) counter = sstring.ToUpper().IndexOf("DATA");
+                    if (line.ToUpper().IndexOf(".BYT") != -1) keywordIndex = line.ToUpper().IndexOf(".BYT");
+                    if (line.ToUpper().IndexOf("DATA") != -1) keywordIndex = line.ToUpper().IndexOf("DATA");
 
-                    if (counter != -1)
+                    if (keywordIndex != -1)
                     {
                         // we must find the DATA keyword
                         delimiter = ' ';
                         // The delimiter is chosen per line. A semicolon wins over a comma, and a
                         // space is used only when neither appears.
-                        if (sstring.IndexOf(",") != -1) delimiter = ',';
-                        if (sstring.IndexOf(";") != -1) delimiter = ';';
+                        if (line.IndexOf(",") != -1) delimiter = ',';
+                        if (line.IndexOf(";") != -1) delimiter = ';';
 
-                        if (sstring.ToUpper().IndexOf(".BYT") != -1) temp = sstring.Substring(counter + ".BYT".Length, sstring.Length - ".BYT".Length - counter);
+                        if (line.ToUpper().IndexOf(".BYT") != -1) temp = line.Substring(keywordIndex + ".BYT".Length, line.Length - ".BYT".Length - keywordIndex);
                         else
-                            if (sstring.ToUpper().IndexOf("DATA") != -1) temp = sstring.Substring(counter + "DATA".Length, sstring.Length - "DATA".Length - counter);
+                            if (line.ToUpper().IndexOf("DATA") != -1) temp = line.Substring(keywordIndex + "DATA".Length, line.Length - "DATA".Length - keywordIndex);
                         else
-                            temp = sstring;
+                            temp = line;
 
                         // Spaces are removed before splitting, unless they are the delimiter.
                         temp = (delimiter == ' ') ? temp.Trim() : temp.Replace(" ", "");
@@ -672,7 +672,7 @@ namespace orichir
         #region this is the editor screen mouse click and pressed
         private void pictureBoxManifiedView_MouseClick(object sender, MouseEventArgs e)
         {
-            mb = e.Button;
+            mouseButton = e.Button;
 
             #region pen pencil line
             // Edit modes are 0 pen, 2 box, 3 line, 5 flood fill and 64 keyboard text.
@@ -1117,7 +1117,7 @@ namespace orichir
             int color2 = 0;
 
             
-               _selectedBox bagBoxSelected = new _selectedBox();
+               _selectedBox zoneBox = new _selectedBox();
 
 
             OricHir.FormAIC formAIC = new OricHir.FormAIC();
@@ -1139,15 +1139,15 @@ namespace orichir
                     int cellByteArray_count = 0; 
                     
                     //size of selection
-                    sort_array_line(dataGridViewHires.SelectedCells, ref cellBytesArray, cellByteArray_count, ref bagBoxSelected);
+                    sort_array_line(dataGridViewHires.SelectedCells, ref cellBytesArray, cellByteArray_count, ref zoneBox);
                 
                 }
                 else
                 {
                     // Without a selection the whole screen height is used: column 0, rows 0 to
                     // 199.
-                    bagBoxSelected.xmax = 40;
-                    bagBoxSelected.ymax = 199;
+                    zoneBox.xmax = 40;
+                    zoneBox.ymax = 199;
                 }
 
                 color1 = formAIC.Color1;    // original colors   
@@ -1166,17 +1166,17 @@ namespace orichir
                     formAIC.Color2 = color2 ^ 128;
                 }
 
-                for (int y = bagBoxSelected.ymin; y <= bagBoxSelected.ymax; ++y)
+                for (int y = zoneBox.ymin; y <= zoneBox.ymax; ++y)
                 {
                     // Odd rows take Color1 and even rows take Color2. Only the first byte of each
                     // row in the zone, at xmin, is written.
                     if (y % 2 == 1) 
                     {
-                        oricGraf.hiresRam[y * 40 + bagBoxSelected.xmin] = (byte)formAIC.Color1;
+                        oricGraf.hiresRam[y * 40 + zoneBox.xmin] = (byte)formAIC.Color1;
                     } 
                     else
                     {
-                        oricGraf.hiresRam[y * 40 + bagBoxSelected.xmin] = (byte)formAIC.Color2;
+                        oricGraf.hiresRam[y * 40 + zoneBox.xmin] = (byte)formAIC.Color2;
                     }
                 }
 

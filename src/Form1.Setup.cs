@@ -36,8 +36,8 @@ namespace orichir {
         private Bitmap ImagefileBitmap = null;
         private Bitmap ImportedImageBitmap = null;
         private Bitmap saveImportedImageBitmap = null;
-        private MouseButtons mb;
-        private int timerBlink1;
+        private MouseButtons mouseButton;
+        private int timerBlinkByteCursor;
         private int timerBlinkOricScreen;
         private const int graphicVideoMode = 1;
         private DataTable dt;
@@ -420,7 +420,7 @@ namespace orichir {
             bytecursorX = 0;
             bytecursorY = 0;
             ramcursor = 0;
-            timerBlink1 = 0;
+            timerBlinkByteCursor = 0;
             timerBlinkOricScreen = 0;
             XvaluesFromColSelected = new List<int>();
             YvaluesFromRowSelected = new List<int>();

@@ -21,9 +21,9 @@ namespace orichir
 
             bool bit7;
             bool bit6;
-            bool bloop = false;
+            bool carryIn = false;
 
-            bool bit_old;
+            bool carryOut;
             byte[] firstLine = new byte[40];
 
             // Row rotation with 40 bytes per row: the last row is kept in firstLine, every row is
@@ -76,11 +76,11 @@ namespace orichir
             // bits 0-5 shift.
             if (direction == HiresMove.LeftPixels)
             {
-                bloop = false;
+                carryIn = false;
                 for (int i = hires.Length - 1; i >= 0; i--)
                 {
                     int last = hires[i];
-                    bit_old = IsBitSet(hires[i], 5);
+                    carryOut = IsBitSet(hires[i], 5);
                     // Only bytes with bit 6 set are shifted. Any other byte is left as it is and
                     // breaks the carry chain, so no pixel moves across it.
                     if (IsBitSet((byte)last, 6)) // pixels must have attribute 6. If not, do not display
@@ -98,13 +98,13 @@ namespace orichir
                         if (bit6) last = SetBitTo1(last, 6); else last = SetBitTo0(last, 6);
                         // Bit 0 takes the bit 5 that was saved from the byte handled just before,
                         // which is the next byte in memory.
-                        if (bloop) last = SetBitTo1(last, 0); else last = SetBitTo0(last, 0);
-                        bloop = bit_old;
+                        if (carryIn) last = SetBitTo1(last, 0); else last = SetBitTo0(last, 0);
+                        carryIn = carryOut;
                         hires[i] = (byte)last;
                     }
                     else
                     {
-                        bloop = false;
+                        carryIn = false;
                     }
                 }
             }
@@ -113,13 +113,13 @@ namespace orichir
             // the following byte.
             if (direction == HiresMove.RightPixels)
             {
-                bloop = false;
+                carryIn = false;
                 for (int i = 0; i < hires.Length; i++)
                 {
                     int last = hires[i];
-                    // The carry is read before the byte changes; the same holds for bit_old in the
+                    // The carry is read before the byte changes; the same holds for carryOut in the
                     // left shift. Reading it afterwards would carry the shifted value instead.
-                    bit_old = IsBitSet(hires[i], 0);
+                    carryOut = IsBitSet(hires[i], 0);
                     bit7 = IsBitSet((byte)last, 7);
                     bit6 = IsBitSet((byte)last, 6);
                     if (IsBitSet((byte)last, 6)) // pixels must have attribute 6. If not, do not display
@@ -132,10 +132,10 @@ namespace orichir
                         // Bit 5 takes the bit 0 that was saved from the previous byte. For
                         // example, 0x41 becomes 0x40 with a carry of 1, and the next 0x40 becomes
                         // 0x60.
-                        if (bloop) last = SetBitTo1(last, 5); else last = SetBitTo0(last, 5);
-                        bloop = bit_old;
+                        if (carryIn) last = SetBitTo1(last, 5); else last = SetBitTo0(last, 5);
+                        carryIn = carryOut;
                     }
-                    else bloop = false;
+                    else carryIn = false;
                     hires[i] = (byte)last;
                 }
             }

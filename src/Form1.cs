@@ -24,9 +24,9 @@ namespace orichir
             // Counters advance once per tick: the byte cursor blinks on a 51-tick cycle and the
             // screen blink on a 41-tick cycle, with blinktime true for the upper half (values 21
             // to 40).
-            timerBlink1++;
+            timerBlinkByteCursor++;
             timerBlinkOricScreen++;
-            if (timerBlink1 > 50) timerBlink1 = 0;
+            if (timerBlinkByteCursor > 50) timerBlinkByteCursor = 0;
                 
             if (timerBlinkOricScreen > 40) timerBlinkOricScreen = 0;
                 
@@ -54,18 +54,18 @@ namespace orichir
                             // The grid overlay marks 6x8 cells in a checkerboard: rows whose top
                             // is a multiple of 16 shade the left cell of each 12-pixel pair and
                             // the other rows shade the right one, so neighbouring cells alternate.
-                            SolidBrush semiTransBrush4 = new SolidBrush(Color.FromArgb(showGridIntencity, 0, 0, 255));
+                            SolidBrush gridBrush = new SolidBrush(Color.FromArgb(showGridIntencity, 0, 0, 255));
                             
                             for (int i = 0; i < oricGraf.oricHiresHeight; i += 8)
                             {
                                 for (int j = 0; j < oricGraf.oricHiresWith; j += 12)
                                 {
                                     if (i % 16 == 0)
-                                        gr.FillRectangle(semiTransBrush4, new Rectangle(j, i, 6, 8));
-                                    else gr.FillRectangle(semiTransBrush4,new Rectangle(j+6, i, 6, 8));
+                                        gr.FillRectangle(gridBrush, new Rectangle(j, i, 6, 8));
+                                    else gr.FillRectangle(gridBrush,new Rectangle(j+6, i, 6, 8));
                                 }
                             }
-                            semiTransBrush4.Dispose();
+                            gridBrush.Dispose();
                             
                         }
 
@@ -76,12 +76,12 @@ namespace orichir
                         if (dataGridViewHires.GetCellCount(DataGridViewElementStates.Selected) > 1)
                         {
 
-                            Brush semiTransBrush3 = new SolidBrush(Color.FromArgb(128, 0, 0, 255));
+                            Brush selectionBrush = new SolidBrush(Color.FromArgb(128, 0, 0, 255));
                             // Columns are bytes of 6 pixels and rows are single pixel lines, so a
                             // selection of 3 columns by 10 rows starting at column 2, row 5 covers
                             // pixels x 12 to 29, y 5 to 14.
-                            gr.FillRectangle(semiTransBrush3, new Rectangle(ColPosition * 6, RowPosition, ColCountSelected * 6, RowCountSelected));
-                            semiTransBrush3.Dispose();
+                            gr.FillRectangle(selectionBrush, new Rectangle(ColPosition * 6, RowPosition, ColCountSelected * 6, RowCountSelected));
+                            selectionBrush.Dispose();
                         }
 
                         if (EditGraphMode == 2)
@@ -94,9 +94,9 @@ namespace orichir
 
                                 // Left button sets the pixel and right button clears it; any other
                                 // button changes nothing but still refreshes the grid cell.
-                                if (mb == MouseButtons.Left) oricGraf.drawPixel(OrigXPos, OrigYpos, 1);
+                                if (mouseButton == MouseButtons.Left) oricGraf.drawPixel(OrigXPos, OrigYpos, 1);
 
-                                if (mb == MouseButtons.Right) oricGraf.drawPixel(OrigXPos, OrigYpos, 0);
+                                if (mouseButton == MouseButtons.Right) oricGraf.drawPixel(OrigXPos, OrigYpos, 0);
 
 
                                 // The grid cell for a pixel is row OrigYpos, column OrigXPos
@@ -159,24 +159,24 @@ namespace orichir
 
                         if (HiresCursorShape == cursorShape.Cross)
                         {
-                            Pen blackPen1 = new Pen(Color.FromArgb(128, 0, 0, 255), 1);
+                            Pen cursorPen = new Pen(Color.FromArgb(128, 0, 0, 255), 1);
                             /*draw a horizontal line   */
                             gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.GammaCorrected;
-                            gr.DrawLine(blackPen1, 0, currentYpos, oricGraf.HiresScreenOriginalBitmap.Width, currentYpos);
+                            gr.DrawLine(cursorPen, 0, currentYpos, oricGraf.HiresScreenOriginalBitmap.Width, currentYpos);
                             /*draw a vertical line */
-                            gr.DrawLine(blackPen1, currentXpos, 0, currentXpos, oricGraf.HiresScreenOriginalBitmap.Height);
-                            blackPen1.Dispose();
+                            gr.DrawLine(cursorPen, currentXpos, 0, currentXpos, oricGraf.HiresScreenOriginalBitmap.Height);
+                            cursorPen.Dispose();
                         }
 
                         if (EditGraphMode == 64)
                         {
                             /* additif blending test */
-                            Brush semiTransBrush2 = new SolidBrush(Color.FromArgb(128, 255, 0, 255));
+                            Brush captureCellBrush = new SolidBrush(Color.FromArgb(128, 255, 0, 255));
                             gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.GammaCorrected;
                             // The highlight snaps to the 6x8 cell containing the mouse; x = 20, y
                             // = 13 gives a cell whose top-left is (18, 8).
-                            gr.FillRectangle(semiTransBrush2, (currentXpos / 6) * 6, (currentYpos / 8) * 8, 6, 8);
-                            semiTransBrush2.Dispose();
+                            gr.FillRectangle(captureCellBrush, (currentXpos / 6) * 6, (currentYpos / 8) * 8, 6, 8);
+                            captureCellBrush.Dispose();
                         }
 
                         if (HiresCursorShape == cursorShape.Pixel)
@@ -192,21 +192,21 @@ namespace orichir
                         {
                             // The byte cursor switches between light and dark at half of the
                             // 51-tick cycle, which makes it blink.
-                            if (timerBlink1 > 25)
+                            if (timerBlinkByteCursor > 25)
                             {
-                                Pen blackPen1 = new Pen(Color.FromArgb(128, 255, 255, 255), 1);
+                                Pen cursorPen = new Pen(Color.FromArgb(128, 255, 255, 255), 1);
                                 gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.GammaCorrected;
                                 // The cursor is a 6-pixel horizontal stroke under the current
                                 // byte, matching its 6 pixels.
-                                gr.DrawLine(blackPen1, bytecursorX, bytecursorY, bytecursorX + 5, bytecursorY);
-                                blackPen1.Dispose();
+                                gr.DrawLine(cursorPen, bytecursorX, bytecursorY, bytecursorX + 5, bytecursorY);
+                                cursorPen.Dispose();
                             }
                             else
                             {
-                                Pen blackPen1 = new Pen(Color.FromArgb(128, 0, 0, 0), 1);
+                                Pen cursorPen = new Pen(Color.FromArgb(128, 0, 0, 0), 1);
                                 gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.GammaCorrected;
-                                gr.DrawLine(blackPen1, bytecursorX, bytecursorY, bytecursorX + 5, bytecursorY);
-                                blackPen1.Dispose();
+                                gr.DrawLine(cursorPen, bytecursorX, bytecursorY, bytecursorX + 5, bytecursorY);
+                                cursorPen.Dispose();
 
                             }
                         }
@@ -807,12 +807,12 @@ namespace orichir
                     byte thresholdB = (byte)numericUpDown_Blue.Value;
 
                     // The preview is always 240 by 200, the size of the screen this grid edits.
-                    Bitmap btm9 = new Bitmap(240, 200, 0, System.Drawing.Imaging.PixelFormat.Format24bppRgb, System.IntPtr.Zero);
+                    Bitmap previewBitmap = new Bitmap(240, 200, 0, System.Drawing.Imaging.PixelFormat.Format24bppRgb, System.IntPtr.Zero);
                     picturePictureFilePreview.Image?.Dispose();
-                    picturePictureFilePreview.Image = btm9;
+                    picturePictureFilePreview.Image = previewBitmap;
 
-                    int distance = 1;
-                    int Sidestep = 1;
+                    int stepX = 1;
+                    int stepY = 1;
 
                     if (checkBoxAutoSizeCapture.Checked)
                     {
@@ -820,13 +820,13 @@ namespace orichir
                         // In auto-size mode the source is sampled every width/240 and height/200
                         // pixels. A 480x400 picture takes every second pixel, while a picture
                         // smaller than the screen is read pixel for pixel.
-                        distance = Math.Max(1, ImportedImageBitmap.Width / 240);
-                        Sidestep = Math.Max(1, ImportedImageBitmap.Height / 200);
+                        stepX = Math.Max(1, ImportedImageBitmap.Width / 240);
+                        stepY = Math.Max(1, ImportedImageBitmap.Height / 200);
                     }
                     else
                     {
-                        distance = 1;
-                        Sidestep = 1;
+                        stepX = 1;
+                        stepY = 1;
 
                     }
 
@@ -845,7 +845,7 @@ namespace orichir
                                 Color ptcolor;
                                 if (checkBoxAutoSizeCapture.Checked)
                                 {
-                                    ptcolor = ImportedImageBitmap.GetPixel(i * distance, j * Sidestep);
+                                    ptcolor = ImportedImageBitmap.GetPixel(i * stepX, j * stepY);
                                 }
                                 else
                                     ptcolor = ImportedImageBitmap.GetPixel(mx + i, my + j);
@@ -859,11 +859,11 @@ namespace orichir
                                     oricGraf.drawPixel(i, j, 1);
 
                                     /*convert to original file preview*/
-                                    btm9.SetPixel(i, j, Color.White);
+                                    previewBitmap.SetPixel(i, j, Color.White);
                                 }
                                 else
                                 {
-                                    btm9.SetPixel(i, j, Color.Black);
+                                    previewBitmap.SetPixel(i, j, Color.Black);
                                 }
                             }
 
@@ -884,16 +884,16 @@ namespace orichir
 
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                String filename = Path.GetExtension(openFileDialog1.FileName);
-                if (filename.ToUpper() == ".TAP")
+                String extension = Path.GetExtension(openFileDialog1.FileName);
+                if (extension.ToUpper() == ".TAP")
                 {
 
                     // The extension test inside this block can never be true, because this branch
                     // is only reached for ".TAP".
-                    if (oricGraf.readTapeFile(openFileDialog1.FileName, filename.ToUpper(), ref ImagefileBitmap) == true)
+                    if (oricGraf.readTapeFile(openFileDialog1.FileName, extension.ToUpper(), ref ImagefileBitmap) == true)
                     {
 
-                        if (filename.ToUpper() != ".TAP" && filename.ToUpper() != ".BIN" && filename.ToUpper() != "")
+                        if (extension.ToUpper() != ".TAP" && extension.ToUpper() != ".BIN" && extension.ToUpper() != "")
 
                         {
                             try
@@ -917,7 +917,7 @@ namespace orichir
 
                 // Picture files go to the preview tab, where the threshold import fills screen
                 // memory.
-                if ((filename.ToUpper() == ".PNG" || filename.ToUpper() == ".BMP") || (filename.ToUpper() == ".JPG"))
+                if ((extension.ToUpper() == ".PNG" || extension.ToUpper() == ".BMP") || (extension.ToUpper() == ".JPG"))
                 {
                     try
                     {
@@ -937,12 +937,12 @@ namespace orichir
                     }
                 }
                 // A file with no extension is read as raw binary.
-                if (filename.ToUpper() == ".BIN" || filename.ToUpper() == "")
+                if (extension.ToUpper() == ".BIN" || extension.ToUpper() == "")
                 {
                     /*multi undo*/
                     EditionAction();
 
-                    if (oricGraf.readRawFile(openFileDialog1.FileName, filename.ToUpper(), ref ImagefileBitmap) == true)
+                    if (oricGraf.readRawFile(openFileDialog1.FileName, extension.ToUpper(), ref ImagefileBitmap) == true)
                     {
                         RamToGrid(oricGraf.hiresRam);
 
@@ -957,10 +957,10 @@ namespace orichir
             saveFileDialog1.Filter = "Oric Tape files (*.tap)|*.tap|binary raw file (*.bin)|*.bin|All files (*.*)|*.*";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                String filename = Path.GetExtension(saveFileDialog1.FileName);
+                String extension = Path.GetExtension(saveFileDialog1.FileName);
                 // The upper-cased extension is passed along with the file name for every choice in
                 // the save dialog, including "All files".
-                if (oricGraf.writeTapeFile(saveFileDialog1.FileName, filename.ToUpper()) == true)
+                if (oricGraf.writeTapeFile(saveFileDialog1.FileName, extension.ToUpper()) == true)
                 {
                     RamToGrid(oricGraf.hiresRam);
 
@@ -1059,24 +1059,24 @@ namespace orichir
             // Cells are packed row by row and left to right within the box, whatever order the
             // grid reports them in. Gaps in a non-rectangular selection are skipped, so the count
             // equals the number of selected cells.
-            for (int oriRowcount = box.ymin; oriRowcount <= box.ymax; oriRowcount++)
+            for (int boxRow = box.ymin; boxRow <= box.ymax; boxRow++)
             {
 
-                for (int Colcount = box.xmin; Colcount <= box.xmax; Colcount++)
+                for (int boxCol = box.xmin; boxCol <= box.xmax; boxCol++)
                 {
 
-                    for (int oriColcount = 0; oriColcount < SelectedCells.Count; oriColcount++)
+                    for (int cellIndex = 0; cellIndex < SelectedCells.Count; cellIndex++)
                     {
-                        if ((SelectedCells[oriColcount].ColumnIndex == Colcount) && (SelectedCells[oriColcount].RowIndex == oriRowcount))
+                        if ((SelectedCells[cellIndex].ColumnIndex == boxCol) && (SelectedCells[cellIndex].RowIndex == boxRow))
                         {
                             // Each cell's text is decoded in the current numeric mode; mixed-mode
                             // text would throw here.
                             if (datagridview_numeric_mode == numericMode.Decimal)
-                                clipBoardByteArray[current] = (byte)Convert.ToInt16(SelectedCells[oriColcount].Value.ToString());
+                                clipBoardByteArray[current] = (byte)Convert.ToInt16(SelectedCells[cellIndex].Value.ToString());
                             if (datagridview_numeric_mode == numericMode.Hexadecimal)
-                                clipBoardByteArray[current] = (byte)Convert.ToInt16(SelectedCells[oriColcount].Value.ToString(), 16);
+                                clipBoardByteArray[current] = (byte)Convert.ToInt16(SelectedCells[cellIndex].Value.ToString(), 16);
                             if (datagridview_numeric_mode == numericMode.Binary)
-                                clipBoardByteArray[current] = (byte)Convert.ToInt16(SelectedCells[oriColcount].Value.ToString(), 2);
+                                clipBoardByteArray[current] = (byte)Convert.ToInt16(SelectedCells[cellIndex].Value.ToString(), 2);
                             current++;
                         }
                     }

@@ -277,8 +277,8 @@ public bool readRawFile(string pathSource,string extension,ref Bitmap BitmapFile
         bool test=true;
 
 
-          int htmlHeaderIndex = 0;
-char[] car = new char[16];
+          int headerIndex = 0;
+char[] tapeName = new char[16];
 
 
      byte[] inbuffer = new byte[oricHiresSize];
@@ -289,49 +289,49 @@ char[] car = new char[16];
       // A file that ends inside the header is not a tape.
       try {
       		// on passe les sync bytes
-		while (tapefile[htmlHeaderIndex] == 0x16)
-        htmlHeaderIndex++;
+		while (tapefile[headerIndex] == 0x16)
+        headerIndex++;
 
-		if (tapefile[htmlHeaderIndex++]!=0x24 )
+		if (tapefile[headerIndex++]!=0x24 )
 			erreur= true;
 
        
-       htmlHeaderIndex++;
-       htmlHeaderIndex++;
+       headerIndex++;
+       headerIndex++;
   
       // This byte must be 0 or 0x80, and the next one 0, 0x80 or 0xC7. Any other value marks the
       // file as not a tape.
-      if ((tapefile[htmlHeaderIndex]!=0) && (tapefile[htmlHeaderIndex]!= 0x80)) erreur= true;
-      htmlHeaderIndex++;
+      if ((tapefile[headerIndex]!=0) && (tapefile[headerIndex]!= 0x80)) erreur= true;
+      headerIndex++;
 
-      if ((tapefile[htmlHeaderIndex]!=0) &&( tapefile[htmlHeaderIndex]!=0x80) && (tapefile[htmlHeaderIndex]!=0xC7)) erreur= true;
+      if ((tapefile[headerIndex]!=0) &&( tapefile[headerIndex]!=0x80) && (tapefile[headerIndex]!=0xC7)) erreur= true;
 
-      htmlHeaderIndex++;
+      headerIndex++;
 
       // The bytes are swapped before BitConverter because the header stores the high byte first.
-      startaddr = BitConverter.ToUInt16(new byte[2] { tapefile[htmlHeaderIndex+1],tapefile[htmlHeaderIndex] }, 0);
-      htmlHeaderIndex+=2;
-      endaddr = BitConverter.ToUInt16(new byte[2] { tapefile[htmlHeaderIndex+1],tapefile[htmlHeaderIndex] }, 0);
+      startaddr = BitConverter.ToUInt16(new byte[2] { tapefile[headerIndex+1],tapefile[headerIndex] }, 0);
+      headerIndex+=2;
+      endaddr = BitConverter.ToUInt16(new byte[2] { tapefile[headerIndex+1],tapefile[headerIndex] }, 0);
 
 
       // For a valid header the start address is below the end address, so start minus end is
       // negative and the check sets erreur. For the header written above, 0xA000 - 0xBF3F = -7999.
       if ((startaddr - endaddr) <= 0) erreur= true;
       
-          htmlHeaderIndex += 2;
-          htmlHeaderIndex ++;
+          headerIndex += 2;
+          headerIndex ++;
 
 
 
-      while ((tapefile[htmlHeaderIndex] !=0x00)  && (index < 16))
-        car[index++] = (char)tapefile[htmlHeaderIndex++];
+      while ((tapefile[headerIndex] !=0x00)  && (index < 16))
+        tapeName[index++] = (char)tapefile[headerIndex++];
       }
       catch (IndexOutOfRangeException) { erreur = true; }
           
 
       if (erreur) test=false;
 
-       htmlHeaderIndex ++;
+       headerIndex ++;
 	  
 	  DialogResult resulat= DialogResult.Cancel;
       if (test==false)
@@ -340,7 +340,7 @@ char[] car = new char[16];
 	  if( resulat == DialogResult.Yes){
 	// Choosing raw loading resets the offset to 0, so the whole file, header included, is copied
 	// as screen bytes. Any answer other than No still copies the data.
-	htmlHeaderIndex=0;
+	headerIndex=0;
 	}
 }
 
@@ -349,13 +349,13 @@ char[] car = new char[16];
         try { 
         // Copies at most 8000 bytes starting after the header. A short file leaves the remaining
         // screen bytes unchanged.
-        while ((iImageOffset <= tapefile.Length - htmlHeaderIndex) && (iImageOffset < oricHiresSize))
+        while ((iImageOffset <= tapefile.Length - headerIndex) && (iImageOffset < oricHiresSize))
           {
           if (tapefile.Length == iImageOffset)
             
               break;
           
-          hiresram[iImageOffset] = tapefile[htmlHeaderIndex + iImageOffset];
+          hiresram[iImageOffset] = tapefile[headerIndex + iImageOffset];
 
 
           iImageOffset++;
@@ -917,7 +917,7 @@ int column=0;
 
 
 
-string inverted ="",fromZero ="";
+string pixelColor ="",blinkInk ="";
 
 
 
@@ -927,7 +927,7 @@ Color currentColor = new Color();
 
 
 
-int invertedIndex = 0;
+int rgbIndex = 0;
 ramindex = 0;
 bool blink=false;
  string bgcolor="", fgcolor="";
@@ -948,7 +948,7 @@ for (column=0;column < 40;column++)
 {
 
 bool directAttribut=false,invertedAttribut=false;
-string _inverted="",_fromZero="";
+string savedInk="",savedPaper="";
 readByte = hiresRam[ramindex];
 
 // Bit 7 inverts this byte only. Its colours are complemented here and restored after the byte is
@@ -973,12 +973,12 @@ if (((readByte>>7)&1)!=0)
      if ((readByte >  0x07) &&(readByte < 0x0c)) // Blink Speed
         {
         blink = false;
-        if (fromZero != "")fgcolor =fromZero;   
+        if (blinkInk != "")fgcolor =blinkInk;   
         }
 
       if ((readByte >  0x0b) &&(readByte < 0x10))
         {
-        fromZero =fgcolor;
+        blinkInk =fgcolor;
         blink = true;
     
         }
@@ -991,8 +991,8 @@ if (((readByte>>7)&1)!=0)
 
     if (invertedAttribut)
       {
-      _inverted = fgcolor;
-      _fromZero = bgcolor;
+      savedInk = fgcolor;
+      savedPaper = bgcolor;
   
       fgcolor = invertedColor(fgcolor);
       bgcolor=invertedColor(bgcolor);
@@ -1007,29 +1007,29 @@ if (((readByte>>7)&1)!=0)
 
       // In the blink-on phase the ink takes the paper colour, so lit pixels disappear.
       if (!blinktime)
-       inverted =fgcolor;
+       pixelColor =fgcolor;
        else {
         fgcolor = bgcolor;
            }
       }
 
     if (((((readByte>>5)&1)!=0) ) && (directAttribut ==false))
-       inverted =fgcolor;
+       pixelColor =fgcolor;
         else
-         inverted=bgcolor;
+         pixelColor=bgcolor;
 
 
 
-  currentColor = ColorFromStringColor(inverted);
+  currentColor = ColorFromStringColor(pixelColor);
 
 
 
 
 
 // The bitmap stores pixels as blue, green, red, so R goes at offset +2 and B at +0.
-rgbValues[invertedIndex+2] =currentColor.R;
-rgbValues[invertedIndex+1] = currentColor.G;
-rgbValues[invertedIndex] = currentColor.B;
+rgbValues[rgbIndex+2] =currentColor.R;
+rgbValues[rgbIndex+1] = currentColor.G;
+rgbValues[rgbIndex] = currentColor.B;
 
 
 
@@ -1038,22 +1038,22 @@ rgbValues[invertedIndex] = currentColor.B;
 
 	
 if (((readByte>>4)&1)!=0 &&( directAttribut ==false))
-  inverted =fgcolor;
+  pixelColor =fgcolor;
  else
-  inverted=bgcolor;
+  pixelColor=bgcolor;
 
 
-  currentColor = ColorFromStringColor(inverted);
-
-
-
+  currentColor = ColorFromStringColor(pixelColor);
 
 
 
 
-rgbValues[invertedIndex+3+2] =currentColor.R;
-rgbValues[invertedIndex+3+1] = currentColor.G;
-rgbValues[invertedIndex+3] = currentColor.B;
+
+
+
+rgbValues[rgbIndex+3+2] =currentColor.R;
+rgbValues[rgbIndex+3+1] = currentColor.G;
+rgbValues[rgbIndex+3] = currentColor.B;
 
 
 
@@ -1063,19 +1063,19 @@ rgbValues[invertedIndex+3] = currentColor.B;
   
 
 if (((readByte>>3)&1)!=0  && (directAttribut ==false))
- inverted =fgcolor;
+ pixelColor =fgcolor;
  else
-  inverted=bgcolor;
+  pixelColor=bgcolor;
 
-  currentColor = ColorFromStringColor(inverted);
-
-
+  currentColor = ColorFromStringColor(pixelColor);
 
 
 
-rgbValues[invertedIndex+6+2] =currentColor.R;
-rgbValues[invertedIndex+6+1] = currentColor.G;
-rgbValues[invertedIndex+6] = currentColor.B;
+
+
+rgbValues[rgbIndex+6+2] =currentColor.R;
+rgbValues[rgbIndex+6+1] = currentColor.G;
+rgbValues[rgbIndex+6] = currentColor.B;
 
 
 
@@ -1083,11 +1083,11 @@ rgbValues[invertedIndex+6] = currentColor.B;
 
 
 if (((readByte>>2)&1)!=0 && (directAttribut ==false))
-inverted =fgcolor;
+pixelColor =fgcolor;
  else
-  inverted=bgcolor;
+  pixelColor=bgcolor;
 
-  currentColor = ColorFromStringColor(inverted);
+  currentColor = ColorFromStringColor(pixelColor);
 
 
 
@@ -1095,9 +1095,9 @@ inverted =fgcolor;
 
 
 
-rgbValues[invertedIndex+9+2] =currentColor.R;
-rgbValues[invertedIndex+9+1] = currentColor.G;
-rgbValues[invertedIndex+9] = currentColor.B;
+rgbValues[rgbIndex+9+2] =currentColor.R;
+rgbValues[rgbIndex+9+1] = currentColor.G;
+rgbValues[rgbIndex+9] = currentColor.B;
 
 
 
@@ -1105,21 +1105,21 @@ rgbValues[invertedIndex+9] = currentColor.B;
 
 
 if (((readByte>>1)&1)!=0 && (directAttribut ==false))
-inverted =fgcolor;
+pixelColor =fgcolor;
   else
-  inverted=bgcolor;
+  pixelColor=bgcolor;
 
 
-  currentColor = ColorFromStringColor(inverted);
-
-
-
+  currentColor = ColorFromStringColor(pixelColor);
 
 
 
-rgbValues[invertedIndex+12+2] =currentColor.R;
-rgbValues[invertedIndex+12+1] = currentColor.G;
-rgbValues[invertedIndex+12] = currentColor.B;
+
+
+
+rgbValues[rgbIndex+12+2] =currentColor.R;
+rgbValues[rgbIndex+12+1] = currentColor.G;
+rgbValues[rgbIndex+12] = currentColor.B;
 
 
 
@@ -1127,31 +1127,31 @@ rgbValues[invertedIndex+12] = currentColor.B;
 
 
 if (((readByte>>0)&1)!=0 && (directAttribut ==false))
-inverted =fgcolor;
+pixelColor =fgcolor;
   else
-  inverted=bgcolor;
+  pixelColor=bgcolor;
 
-  currentColor = ColorFromStringColor(inverted);
+  currentColor = ColorFromStringColor(pixelColor);
 
 
   
 
 
 
-rgbValues[invertedIndex+15+2] =currentColor.R;
-rgbValues[invertedIndex+15+1] = currentColor.G;
-rgbValues[invertedIndex+15] = currentColor.B;
+rgbValues[rgbIndex+15+2] =currentColor.R;
+rgbValues[rgbIndex+15+1] = currentColor.G;
+rgbValues[rgbIndex+15] = currentColor.B;
 
 // Each byte covers 6 pixels at 3 bytes each, which is 18 bytes. Forty bytes give 720, one full
 // row.
-invertedIndex+=3*HiresPixelPerByte;
+rgbIndex+=3*HiresPixelPerByte;
 
 
        
-if (_inverted != "")
-  fgcolor = _inverted;
-if (_fromZero != "")
-  bgcolor =_fromZero;   
+if (savedInk != "")
+  fgcolor = savedInk;
+if (savedPaper != "")
+  bgcolor =savedPaper;   
 
 ramindex++;
 }
