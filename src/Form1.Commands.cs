@@ -26,12 +26,10 @@ namespace orichir
             string separator = "";
             string str1 = "";
             string lineValues = "";
-            string text = "";
             int basicLineCode = 10;
             int bytearraycount = 0;
             int numbercount = 0;
 
-            text = "";
             if (radioButtonLangBasic.Checked == true)
             {
                 //  no header
@@ -75,7 +73,7 @@ namespace orichir
                     {
                         if (radioButtonNumHex.Checked == true)
                         {
-                            int value = int.Parse(sbytevalue.ToString());
+                            int value = int.Parse(sbytevalue);
                             // C hex is lowercase without padding, so 171 becomes 0xab and 5
                             // becomes 0x5.
                             sbytevalue = "0x" + value.ToString("x");
@@ -91,7 +89,7 @@ namespace orichir
                     {
                         if (radioButtonNumHex.Checked == true)
                         {
-                            int value = int.Parse(sbytevalue.ToString());
+                            int value = int.Parse(sbytevalue);
                             // Assembler hex uses the $ prefix in uppercase, so 171 becomes $AB.
                             sbytevalue = "$" + value.ToString("X");
                         }
@@ -105,7 +103,7 @@ namespace orichir
                     {
                         if (radioButtonNumHex.Checked == true)
                         {
-                            int value = int.Parse(sbytevalue.ToString());
+                            int value = int.Parse(sbytevalue);
                             // BASIC hex uses the # prefix in uppercase, so 171 becomes #AB.
                             sbytevalue = "#" + value.ToString("X");
                         }
@@ -123,7 +121,7 @@ namespace orichir
                     // format.
                     if ((row == (selectedBox.height - 1)) && (col == (selectedBox.width - 1))) separator = ""; //no comma as last bytes
 
-                    lineValues = lineValues + text + sbytevalue + separator;
+                    lineValues = lineValues + sbytevalue + separator;
                     numbercount++;
                     bytearraycount++;
                     // Unformatted BASIC ends its DATA line after the 21st value, unless that is
@@ -230,7 +228,7 @@ namespace orichir
             {
                 number = StrToNumericMode(dataGridViewHires.SelectedCells[i].Value.ToString(), datagridview_numeric_mode);
                 // XOR with 128 flips bit 7, the inverse bit. Running it twice restores the byte.
-                number = number = (number ^ 128);
+                number ^= 128;
                 dataGridViewHires.SelectedCells[i].Value = NumericModeToStr((byte)number, datagridview_numeric_mode);
                 // Each selected cell updates both the grid text and RAM at index 40*row + col, so
                 // the two stay equal without a full RamToGrid.
@@ -246,7 +244,7 @@ namespace orichir
             {
                 number = StrToNumericMode(dataGridViewHires.SelectedCells[i].Value.ToString(), datagridview_numeric_mode);
                 // XOR with 64 flips bit 6 of each selected byte. A second run restores it.
-                number = number = (number ^ 64);
+                number ^= 64;
                 dataGridViewHires.SelectedCells[i].Value = NumericModeToStr((byte)number, datagridview_numeric_mode);
                 oricGraf.hiresRam[40 * dataGridViewHires.SelectedCells[i].RowIndex + dataGridViewHires.SelectedCells[i].ColumnIndex] = (byte)number;
             }
@@ -422,7 +420,7 @@ namespace orichir
                         }
 
                         // assign to memory
-                        clipBoardByteArray[address + i] = (byte)intnumber;
+                        clipBoardByteArray[address + i] = intnumber;
                     }
                     address = address + temparray.Length;
                     height++;
@@ -1113,9 +1111,6 @@ namespace orichir
 
         private void toolStripButtonAIC_Click(object sender, EventArgs e)
         {
-            int color1 = 0;
-            int color2 = 0;
-
             
                _selectedBox zoneBox = new _selectedBox();
 
@@ -1150,20 +1145,17 @@ namespace orichir
                     zoneBox.ymax = 199;
                 }
 
-                color1 = formAIC.Color1;    // original colors   
-                color2 = formAIC.Color2;    //original colors
-                
                 // Setting an inverse option flips bit 7 of that colour byte, so the colour is
                 // drawn inverted.
                 if (formAIC.Inverse1 == true) 
                 {
-                    formAIC.Color1 = color1 ^ 128;
+                    formAIC.Color1 ^= 128;
                     
                 }
                 
                 if (formAIC.Inverse2 == true) 
                 {
-                    formAIC.Color2 = color2 ^ 128;
+                    formAIC.Color2 ^= 128;
                 }
 
                 for (int y = zoneBox.ymin; y <= zoneBox.ymax; ++y)
@@ -1195,7 +1187,7 @@ namespace orichir
        
         private int SetBitTo1(int value, int position)
         {
-            return value = value | (1 << position);
+            return value | (1 << position);
         }
 
         private int SetBitTo0(int value, int position)

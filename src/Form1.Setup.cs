@@ -311,46 +311,46 @@ namespace orichir {
         private void RamToGrid(byte[] ram) {
             int index1 = 0;
             foreach (DataRow row1 in dt.Rows) {
-                row1[0] = NumericModeToStr((int)ram[index1], datagridview_numeric_mode);
-                row1[1] = NumericModeToStr((int)ram[index1 + 1], datagridview_numeric_mode);
-                row1[2] = NumericModeToStr((int)ram[index1 + 2], datagridview_numeric_mode);
-                row1[3] = NumericModeToStr((int)ram[index1 + 3], datagridview_numeric_mode);
-                row1[4] = NumericModeToStr((int)ram[index1 + 4], datagridview_numeric_mode);
-                row1[5] = NumericModeToStr((int)ram[index1 + 5], datagridview_numeric_mode);
-                row1[6] = NumericModeToStr((int)ram[index1 + 6], datagridview_numeric_mode);
-                row1[7] = NumericModeToStr((int)ram[index1 + 7], datagridview_numeric_mode);
-                row1[8] = NumericModeToStr((int)ram[index1 + 8], datagridview_numeric_mode);
-                row1[9] = NumericModeToStr((int)ram[index1 + 9], datagridview_numeric_mode);
-                row1[10] = NumericModeToStr((int)ram[index1 + 10], datagridview_numeric_mode);
-                row1[11] = NumericModeToStr((int)ram[index1 + 11], datagridview_numeric_mode);
-                row1[12] = NumericModeToStr((int)ram[index1 + 12], datagridview_numeric_mode);
-                row1[13] = NumericModeToStr((int)ram[index1 + 13], datagridview_numeric_mode);
-                row1[14] = NumericModeToStr((int)ram[index1 + 14], datagridview_numeric_mode);
-                row1[15] = NumericModeToStr((int)ram[index1 + 15], datagridview_numeric_mode);
-                row1[16] = NumericModeToStr((int)ram[index1 + 16], datagridview_numeric_mode);
-                row1[17] = NumericModeToStr((int)ram[index1 + 17], datagridview_numeric_mode);
-                row1[18] = NumericModeToStr((int)ram[index1 + 18], datagridview_numeric_mode);
-                row1[19] = NumericModeToStr((int)ram[index1 + 19], datagridview_numeric_mode);
-                row1[20] = NumericModeToStr((int)ram[index1 + 20], datagridview_numeric_mode);
-                row1[21] = NumericModeToStr((int)ram[index1 + 21], datagridview_numeric_mode);
-                row1[22] = NumericModeToStr((int)ram[index1 + 22], datagridview_numeric_mode);
-                row1[23] = NumericModeToStr((int)ram[index1 + 23], datagridview_numeric_mode);
-                row1[24] = NumericModeToStr((int)ram[index1 + 24], datagridview_numeric_mode);
-                row1[25] = NumericModeToStr((int)ram[index1 + 25], datagridview_numeric_mode);
-                row1[26] = NumericModeToStr((int)ram[index1 + 26], datagridview_numeric_mode);
-                row1[27] = NumericModeToStr((int)ram[index1 + 27], datagridview_numeric_mode);
-                row1[28] = NumericModeToStr((int)ram[index1 + 28], datagridview_numeric_mode);
-                row1[29] = NumericModeToStr((int)ram[index1 + 29], datagridview_numeric_mode);
-                row1[30] = NumericModeToStr((int)ram[index1 + 30], datagridview_numeric_mode);
-                row1[31] = NumericModeToStr((int)ram[index1 + 31], datagridview_numeric_mode);
-                row1[32] = NumericModeToStr((int)ram[index1 + 32], datagridview_numeric_mode);
-                row1[33] = NumericModeToStr((int)ram[index1 + 33], datagridview_numeric_mode);
-                row1[34] = NumericModeToStr((int)ram[index1 + 34], datagridview_numeric_mode);
-                row1[35] = NumericModeToStr((int)ram[index1 + 35], datagridview_numeric_mode);
-                row1[36] = NumericModeToStr((int)ram[index1 + 36], datagridview_numeric_mode);
-                row1[37] = NumericModeToStr((int)ram[index1 + 37], datagridview_numeric_mode);
-                row1[38] = NumericModeToStr((int)ram[index1 + 38], datagridview_numeric_mode);
-                row1[39] = NumericModeToStr((int)ram[index1 + 39], datagridview_numeric_mode);
+                row1[0] = NumericModeToStr(ram[index1], datagridview_numeric_mode);
+                row1[1] = NumericModeToStr(ram[index1 + 1], datagridview_numeric_mode);
+                row1[2] = NumericModeToStr(ram[index1 + 2], datagridview_numeric_mode);
+                row1[3] = NumericModeToStr(ram[index1 + 3], datagridview_numeric_mode);
+                row1[4] = NumericModeToStr(ram[index1 + 4], datagridview_numeric_mode);
+                row1[5] = NumericModeToStr(ram[index1 + 5], datagridview_numeric_mode);
+                row1[6] = NumericModeToStr(ram[index1 + 6], datagridview_numeric_mode);
+                row1[7] = NumericModeToStr(ram[index1 + 7], datagridview_numeric_mode);
+                row1[8] = NumericModeToStr(ram[index1 + 8], datagridview_numeric_mode);
+                row1[9] = NumericModeToStr(ram[index1 + 9], datagridview_numeric_mode);
+                row1[10] = NumericModeToStr(ram[index1 + 10], datagridview_numeric_mode);
+                row1[11] = NumericModeToStr(ram[index1 + 11], datagridview_numeric_mode);
+                row1[12] = NumericModeToStr(ram[index1 + 12], datagridview_numeric_mode);
+                row1[13] = NumericModeToStr(ram[index1 + 13], datagridview_numeric_mode);
+                row1[14] = NumericModeToStr(ram[index1 + 14], datagridview_numeric_mode);
+                row1[15] = NumericModeToStr(ram[index1 + 15], datagridview_numeric_mode);
+                row1[16] = NumericModeToStr(ram[index1 + 16], datagridview_numeric_mode);
+                row1[17] = NumericModeToStr(ram[index1 + 17], datagridview_numeric_mode);
+                row1[18] = NumericModeToStr(ram[index1 + 18], datagridview_numeric_mode);
+                row1[19] = NumericModeToStr(ram[index1 + 19], datagridview_numeric_mode);
+                row1[20] = NumericModeToStr(ram[index1 + 20], datagridview_numeric_mode);
+                row1[21] = NumericModeToStr(ram[index1 + 21], datagridview_numeric_mode);
+                row1[22] = NumericModeToStr(ram[index1 + 22], datagridview_numeric_mode);
+                row1[23] = NumericModeToStr(ram[index1 + 23], datagridview_numeric_mode);
+                row1[24] = NumericModeToStr(ram[index1 + 24], datagridview_numeric_mode);
+                row1[25] = NumericModeToStr(ram[index1 + 25], datagridview_numeric_mode);
+                row1[26] = NumericModeToStr(ram[index1 + 26], datagridview_numeric_mode);
+                row1[27] = NumericModeToStr(ram[index1 + 27], datagridview_numeric_mode);
+                row1[28] = NumericModeToStr(ram[index1 + 28], datagridview_numeric_mode);
+                row1[29] = NumericModeToStr(ram[index1 + 29], datagridview_numeric_mode);
+                row1[30] = NumericModeToStr(ram[index1 + 30], datagridview_numeric_mode);
+                row1[31] = NumericModeToStr(ram[index1 + 31], datagridview_numeric_mode);
+                row1[32] = NumericModeToStr(ram[index1 + 32], datagridview_numeric_mode);
+                row1[33] = NumericModeToStr(ram[index1 + 33], datagridview_numeric_mode);
+                row1[34] = NumericModeToStr(ram[index1 + 34], datagridview_numeric_mode);
+                row1[35] = NumericModeToStr(ram[index1 + 35], datagridview_numeric_mode);
+                row1[36] = NumericModeToStr(ram[index1 + 36], datagridview_numeric_mode);
+                row1[37] = NumericModeToStr(ram[index1 + 37], datagridview_numeric_mode);
+                row1[38] = NumericModeToStr(ram[index1 + 38], datagridview_numeric_mode);
+                row1[39] = NumericModeToStr(ram[index1 + 39], datagridview_numeric_mode);
                 index1 += 40;
             }
         }
@@ -393,7 +393,7 @@ namespace orichir {
                 dt.Columns.Add(dcol);
             }
 
-            foreach (DataGridViewRow r in (IEnumerable)dataGridViewHires.Rows) {
+            foreach (DataGridViewRow r in dataGridViewHires.Rows) {
                 r.HeaderCell.Value = "a";
             }
             int cnt = 0;
@@ -401,7 +401,7 @@ namespace orichir {
             for (int j = 0; j < 200; j++) {
                 row = dt.NewRow();
                 for (int k = 0; k < 40; k++)
-                    row[k.ToString()] = (object)oricGraf.hiresRam[cnt++];
+                    row[k.ToString()] = oricGraf.hiresRam[cnt++];
                 dt.Rows.Add(row);
             }
 
@@ -455,7 +455,7 @@ namespace orichir {
             listBoxScreenSelect.SelectedIndex = 0;
             HiresCursorShape = cursorShape.Cross;
 
-            (toolStripDataGriwView.Items["toolStripComboBoxDataGridViewNumericBaseMode"] as ToolStripComboBox).SelectedIndex = 0;
+            toolStripComboBoxDataGridViewNumericBaseMode.SelectedIndex = 0;
             // DoubleBuffered is a protected property on DataGridView, so it is set through
             // reflection. This reduces flicker when many cells are redrawn.
             dataGridViewHires.GetType().GetProperty("DoubleBuffered", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -494,13 +494,13 @@ namespace orichir {
         /// </summary>
         private string NumericModeToStr(int value, numericMode datagridview_numeric_mode) {
             if (datagridview_numeric_mode == numericMode.Hexadecimal)
-                return string.Format("{0:x}", int.Parse(value.ToString())).ToUpper();
+                return string.Format("{0:x}", value).ToUpper();
             else if (datagridview_numeric_mode == numericMode.Decimal)
-                return value.ToString().ToUpper();
+                return value.ToString();
             else if (datagridview_numeric_mode == numericMode.Binary)
                 return toBinary(value);
             else
-                return value.ToString().ToUpper();
+                return value.ToString();
         }
 
         /// <summary>
@@ -572,7 +572,7 @@ namespace orichir {
         private void DrawMagnifiedView(ref PictureBox ptb) {
             using (Graphics graphics = Graphics.FromImage(this.oricGraf.HiresScreenOriginalBitmapX)) {
                 graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
-                graphics.DrawImage((Image)oricGraf.HiresScreenOriginalBitmap, 0, 0, Math.Abs(oricGraf.HiresScreenOriginalBitmap.Width * this.oricGraf.zoomfactor) + this.oricGraf.zoomfactor / 2, Math.Abs(oricGraf.HiresScreenOriginalBitmap.Height * this.oricGraf.zoomfactor) + this.oricGraf.zoomfactor / 2);
+                graphics.DrawImage(oricGraf.HiresScreenOriginalBitmap, 0, 0, Math.Abs(oricGraf.HiresScreenOriginalBitmap.Width * this.oricGraf.zoomfactor) + this.oricGraf.zoomfactor / 2, Math.Abs(oricGraf.HiresScreenOriginalBitmap.Height * this.oricGraf.zoomfactor) + this.oricGraf.zoomfactor / 2);
             }
             ptb.Image = this.oricGraf.HiresScreenOriginalBitmapX;
         }

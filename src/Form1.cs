@@ -182,10 +182,8 @@ namespace orichir
                         if (HiresCursorShape == cursorShape.Pixel)
                         {
                             gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-                            // Multiplying and then dividing by the same factor leaves the
-                            // coordinates unchanged, so this marks exactly the pixel under the
-                            // cursor.
-                            oricGraf.HiresScreenOriginalBitmap.SetPixel((currentXpos * 6 / 6), (currentYpos * 8 / 8), Color.FromArgb(128, 0, 0, 255));
+                            // This marks exactly the pixel under the cursor.
+                            oricGraf.HiresScreenOriginalBitmap.SetPixel(currentXpos, currentYpos, Color.FromArgb(128, 0, 0, 255));
                         }
 
                         if (showByteCursor == true)
@@ -302,7 +300,7 @@ namespace orichir
             if (e.KeyCode == Keys.ControlKey)
             {
                 e.Handled = true;
-                e.SuppressKeyPress = e.SuppressKeyPress = true;
+                e.SuppressKeyPress = true;
             }
 
             // Alt with the arrow keys moves the drawing cursor by one pixel without moving the
@@ -408,9 +406,7 @@ namespace orichir
         /// </summary>
         private bool isbin(string s)
         {
-            string binary = s;
-
-            foreach (char c in binary)
+            foreach (char c in s)
             {
                 if (c != '0' && c != '1')
                     return false;
@@ -470,7 +466,7 @@ namespace orichir
                                 CurrentCellValue = save_value;
                             }
                         }
-                        dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().ToUpper();
+                        dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToUpper();
                     }
 
                     if (datagridview_numeric_mode == numericMode.Hexadecimal)
@@ -478,7 +474,7 @@ namespace orichir
 
                         if (IsByteHex(CurrentCellValue, false))
                         {
-                            dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().ToUpper();
+                            dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToUpper();
                             // From here on CurrentCellValue holds a decimal string, because the
                             // RAM write at the end parses it as decimal.
                             CurrentCellValue = Convert.ToInt32(CurrentCellValue, 16).ToString();
@@ -496,7 +492,7 @@ namespace orichir
                                 CurrentCellValue = save_value;
                             }
 
-                            dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().ToUpper();
+                            dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToUpper();
                             CurrentCellValue = Convert.ToInt32(CurrentCellValue, 16).ToString();
                         }
 
@@ -514,13 +510,13 @@ namespace orichir
                             {
                                 // Binary entries are shown padded to 8 digits, so "101" is
                                 // displayed as "00000101" and stored as 5.
-                                dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().PadLeft(8, '0');
+                                dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.PadLeft(8, '0');
                                 CurrentCellValue = Convert.ToInt32(CurrentCellValue, 2).ToString();
                             }
                             else
                             {
                                 CurrentCellValue = save_value;
-                                dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().ToUpper();
+                                dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToUpper();
                                 // A rejected binary value returns at once, so the remaining
                                 // selected cells and hiresRam are left unchanged.
                                 return;
@@ -529,7 +525,7 @@ namespace orichir
                         else
                         {
                             CurrentCellValue = save_value;
-                            dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToString().ToUpper();
+                            dataGridViewHires.SelectedCells[count].Value = CurrentCellValue.ToUpper();
                             return;
 
                         }
@@ -538,7 +534,7 @@ namespace orichir
 
                     // The write goes to 40 times the row plus the column; the cast to byte keeps
                     // the low 8 bits of the parsed value.
-                    oricGraf.hiresRam[(((40 * dataGridViewHires.SelectedCells[count].RowIndex) + dataGridViewHires.SelectedCells[count].ColumnIndex))] = (byte)((System.Convert.ToInt16((CurrentCellValue.ToString()))));
+                    oricGraf.hiresRam[40 * dataGridViewHires.SelectedCells[count].RowIndex + dataGridViewHires.SelectedCells[count].ColumnIndex] = (byte)Convert.ToInt16(CurrentCellValue);
                 }
             }
             else
@@ -758,8 +754,7 @@ namespace orichir
             {
                 try
                 {
-                    Graphics gr;
-                    using (gr = Graphics.FromImage(pictureBoxImportPictureFile.Image))
+                    using (Graphics gr = Graphics.FromImage(pictureBoxImportPictureFile.Image))
                     {
                         // The saved copy is drawn back over the displayed image. Both fields are
                         // set to the same bitmap in BitmapFromFilePicture, so this draws the image

@@ -62,7 +62,6 @@ namespace orichir
 /// </summary>
 public bool writeTapeFile(string pathNew,string extension){
 
-    bool retour = true;
     string name = System.IO.Path.GetFileName(pathNew);
 
     byte[] TapeHead_whithout_Name = new byte[14];
@@ -123,8 +122,7 @@ try
     Console.WriteLine(ex.Message);
       }
 
-retour = true;
-return retour;
+return true;
 }
 
 	public bool TapeHeader(byte[] rawFile){
@@ -156,7 +154,6 @@ public bool readTapeFile(string pathSource,string extension,ref Bitmap BitmapFil
 
                 rawFile = new byte [fs.Length];
                 int numBytesToRead = (int)fs.Length;
-                int numBytesRead = 0;
 
                  iBytesRead = fs.Read(rawFile, 0, numBytesToRead);
 
@@ -176,11 +173,8 @@ public bool readTapeFile(string pathSource,string extension,ref Bitmap BitmapFil
             }
 
 
-        // HiresRamFromTape always returns false, so this branch always sets retour to true.
-        if (!HiresRamFromTape(rawFile, ref  hiresRam))
-			  retour = true;
-else 
-retour = false;
+        // HiresRamFromTape always returns false, so retour is always true here.
+        retour = !HiresRamFromTape(rawFile, ref  hiresRam);
 }
 else
     {
@@ -193,7 +187,6 @@ return retour;
 
 public bool readRawFile(string pathSource,string extension,ref Bitmap BitmapFile)
       {
-      bool retour = true;
 
       int iBytesRead;
       byte[] rawFile = null;
@@ -209,7 +202,6 @@ public bool readRawFile(string pathSource,string extension,ref Bitmap BitmapFile
 
             rawFile = new byte [fs.Length];
             int numBytesToRead = (int)fs.Length;
-            int numBytesRead = 0;
 
              iBytesRead = fs.Read(rawFile, 0, numBytesToRead);
 
@@ -228,12 +220,7 @@ public bool readRawFile(string pathSource,string extension,ref Bitmap BitmapFile
         return false;
         }
 
-		if (HiresRamFromRawFile(rawFile, ref  hiresRam))
-			  retour = true;
-			else 
-				retour = false;
-
-      return retour;
+		return HiresRamFromRawFile(rawFile, ref  hiresRam);
       }
 
 		/// <summary>
@@ -274,7 +261,6 @@ public bool readRawFile(string pathSource,string extension,ref Bitmap BitmapFile
 
       byte index=0;
       bool erreur = false;
-        bool test=true;
 
 
           int headerIndex = 0;
@@ -329,12 +315,11 @@ char[] tapeName = new char[16];
       catch (IndexOutOfRangeException) { erreur = true; }
           
 
-      if (erreur) test=false;
 
        headerIndex ++;
 	  
 	  DialogResult resulat= DialogResult.Cancel;
-      if (test==false)
+      if (erreur)
  {
 	  resulat=MessageBox.Show("This file no seems to be a 'TAPE' file format\n\r Do you want to open it as a row binary file ?", "File Format",  MessageBoxButtons.YesNo,    MessageBoxIcon.None);
 	  if( resulat == DialogResult.Yes){
@@ -366,7 +351,7 @@ char[] tapeName = new char[16];
           }
       }
 
-	        return erreur = false;
+	        return false;
 		
 	  }
 
