@@ -505,9 +505,9 @@ namespace orichir
                     // The RAM is saved into the old screen before currentOricScreen changes, and
                     // loaded only after. If the order is reversed, the old screen's edits
                     // overwrite the new one.
-                    saveRamToScreenOrBuffer(false);
+                    saveRamToScreenOrBuffer(ScreenMemoryMode);
                     currentOricScreen = i;		//before loading ram
-                    ScreenOrBufferToRam(false);
+                    ScreenOrBufferToRam(ScreenMemoryMode);
                     RamToGrid(oricGraf.hiresRam);
                 }
                 else
@@ -621,7 +621,7 @@ namespace orichir
             {
                 currentOricUndo++;
 
-                ScreenOrBufferToRam(true);
+                ScreenOrBufferToRam(UndoMemoryMode);
                 RamToGrid(oricGraf.hiresRam);
             }
             UndoRedoHandler();
@@ -636,9 +636,9 @@ namespace orichir
 
                 // The screen is saved into the current slot before stepping back, so a later redo
                 // can return to it.
-                saveRamToScreenOrBuffer(true);	//save current graf for redo
+                saveRamToScreenOrBuffer(UndoMemoryMode);	//save current graf for redo
                 currentOricUndo--;			//back 1 level
-                ScreenOrBufferToRam(true); //restore Previous graf
+                ScreenOrBufferToRam(UndoMemoryMode); //restore Previous graf
                 RamToGrid(oricGraf.hiresRam);
 
 
@@ -684,7 +684,7 @@ namespace orichir
                         // Mouse X is divided by the zoom and then by 6 pixels per byte to get a
                         // byte column. For example, zoom 2 and X 120 give pixel 60, which is byte
                         // 10. Y needs only the zoom.
-                        OrigXPos = (e.X / oricGraf.zoomfactor) / 6;		//clicked value for scrolling
+                        OrigXPos = (e.X / oricGraf.zoomfactor) / oricGraf.HiresPixelPerByte;		//clicked value for scrolling
                         OrigYpos = (e.Y / oricGraf.zoomfactor);
                         currentXpos = OrigXPos;
                         currentYpos = OrigYpos;
@@ -713,7 +713,7 @@ namespace orichir
                 // The fill counter is reset before each fill, and the screen is saved into the
                 // undo slot before it changes.
                 oricGraf.counter = 0;
-                saveRamToScreenOrBuffer(true);		//undo and redo stock
+                saveRamToScreenOrBuffer(UndoMemoryMode);		//undo and redo stock
 
                 try
                 {
@@ -734,7 +734,7 @@ namespace orichir
             {
                 EditionAction();	//undo and redo registration
                 oricGraf.counter = 0;
-                saveRamToScreenOrBuffer(true);
+                saveRamToScreenOrBuffer(UndoMemoryMode);
                 try
                 {
                     oricGraf.floodfill(e.X / oricGraf.zoomfactor, OrigYpos = (e.Y / oricGraf.zoomfactor), 1, 0, false);	//no pattern at all

@@ -72,7 +72,7 @@ namespace orichir {
         private List<_sprite> sprites = new List<_sprite>();
 
         /// <summary>
-        /// Flag values passed to saveRamToScreenOrBuffer: false selects the screen buffer and true
+        /// Flag values passed to saveRamToScreenOrBuffer and ScreenOrBufferToRam: false selects the screen buffer and true
         /// selects the undo history.
         /// </summary>
         private const bool ScreenMemoryMode = false;
@@ -398,7 +398,7 @@ namespace orichir {
             }
             int cnt = 0;
             // Fills 200 rows of 40 cells from hiresRam in order, so cnt ends at 8000.
-            for (int j = 0; j < 200; j++) {
+            for (int j = 0; j < oricGraf.oricHiresHeight; j++) {
                 row = dt.NewRow();
                 for (int k = 0; k < 40; k++)
                     row[k.ToString()] = oricGraf.hiresRam[cnt++];

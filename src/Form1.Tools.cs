@@ -295,7 +295,7 @@ namespace orichir
             currentYpos = y / oricGraf.zoomfactor;
             // The X label shows the pixel column and, after "|", the byte column: six pixels per
             // byte. For example, pixel 13 is in byte 2.
-            label_hires_x_pos.Text = currentXpos.ToString() + "|" + (currentXpos / 6).ToString();
+            label_hires_x_pos.Text = currentXpos.ToString() + "|" + (currentXpos / oricGraf.HiresPixelPerByte).ToString();
             label_hires_y_pos.Text = currentYpos.ToString();
         }
         void pictureBoxManifiedView_MouseMove(object sender, MouseEventArgs e)

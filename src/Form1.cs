@@ -61,8 +61,8 @@ namespace orichir
                                 for (int j = 0; j < oricGraf.oricHiresWith; j += 12)
                                 {
                                     if (i % 16 == 0)
-                                        gr.FillRectangle(gridBrush, new Rectangle(j, i, 6, 8));
-                                    else gr.FillRectangle(gridBrush,new Rectangle(j+6, i, 6, 8));
+                                        gr.FillRectangle(gridBrush, new Rectangle(j, i, oricGraf.HiresPixelPerByte, 8));
+                                    else gr.FillRectangle(gridBrush,new Rectangle(j+oricGraf.HiresPixelPerByte, i, oricGraf.HiresPixelPerByte, 8));
                                 }
                             }
                             gridBrush.Dispose();
@@ -80,7 +80,7 @@ namespace orichir
                             // Columns are bytes of 6 pixels and rows are single pixel lines, so a
                             // selection of 3 columns by 10 rows starting at column 2, row 5 covers
                             // pixels x 12 to 29, y 5 to 14.
-                            gr.FillRectangle(selectionBrush, new Rectangle(ColPosition * 6, RowPosition, ColCountSelected * 6, RowCountSelected));
+                            gr.FillRectangle(selectionBrush, new Rectangle(ColPosition * oricGraf.HiresPixelPerByte, RowPosition, ColCountSelected * oricGraf.HiresPixelPerByte, RowCountSelected));
                             selectionBrush.Dispose();
                         }
 
@@ -175,7 +175,7 @@ namespace orichir
                             gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.GammaCorrected;
                             // The highlight snaps to the 6x8 cell containing the mouse; x = 20, y
                             // = 13 gives a cell whose top-left is (18, 8).
-                            gr.FillRectangle(captureCellBrush, (currentXpos / 6) * 6, (currentYpos / 8) * 8, 6, 8);
+                            gr.FillRectangle(captureCellBrush, (currentXpos / oricGraf.HiresPixelPerByte) * oricGraf.HiresPixelPerByte, (currentYpos / 8) * 8, oricGraf.HiresPixelPerByte, 8);
                             captureCellBrush.Dispose();
                         }
 
@@ -556,7 +556,7 @@ namespace orichir
 
             // Each byte column is 6 pixels wide, so column 5 puts the byte cursor at x = 30; the
             // row is also the pixel line.
-            bytecursorX = e.Cell.ColumnIndex * 6;
+            bytecursorX = e.Cell.ColumnIndex * oricGraf.HiresPixelPerByte;
             bytecursorY = e.Cell.RowIndex;
 
             ColPosition = e.Cell.ColumnIndex;
@@ -577,7 +577,7 @@ namespace orichir
         private void PictureBoxManifiedView_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             // The pixel under the mouse maps to grid column x / 6 and row y.
-            dataGridViewHires.CurrentCell = dataGridViewHires[currentXpos / 6, currentYpos];
+            dataGridViewHires.CurrentCell = dataGridViewHires[currentXpos / oricGraf.HiresPixelPerByte, currentYpos];
             tabControlMain.SelectTab(0);
             dataGridViewHires.Select();
             dataGridViewHires.Focus();
@@ -802,7 +802,7 @@ namespace orichir
                     byte thresholdB = (byte)numericUpDown_Blue.Value;
 
                     // The preview is always 240 by 200, the size of the screen this grid edits.
-                    Bitmap previewBitmap = new Bitmap(240, 200, 0, System.Drawing.Imaging.PixelFormat.Format24bppRgb, System.IntPtr.Zero);
+                    Bitmap previewBitmap = new Bitmap(oricGraf.oricHiresWith, oricGraf.oricHiresHeight, 0, System.Drawing.Imaging.PixelFormat.Format24bppRgb, System.IntPtr.Zero);
                     picturePictureFilePreview.Image?.Dispose();
                     picturePictureFilePreview.Image = previewBitmap;
 
@@ -815,8 +815,8 @@ namespace orichir
                         // In auto-size mode the source is sampled every width/240 and height/200
                         // pixels. A 480x400 picture takes every second pixel, while a picture
                         // smaller than the screen is read pixel for pixel.
-                        stepX = Math.Max(1, ImportedImageBitmap.Width / 240);
-                        stepY = Math.Max(1, ImportedImageBitmap.Height / 200);
+                        stepX = Math.Max(1, ImportedImageBitmap.Width / oricGraf.oricHiresWith);
+                        stepY = Math.Max(1, ImportedImageBitmap.Height / oricGraf.oricHiresHeight);
                     }
                     else
                     {
@@ -1028,7 +1028,7 @@ namespace orichir
             // both edges.
             box.ymax = 0;
             box.xmin = 40;
-            box.ymin = 200;
+            box.ymin = oricGraf.oricHiresHeight;
 
             /*first search for extension values*/
             for (int count = 0; count < SelectedCells.Count; count++)

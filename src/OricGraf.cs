@@ -234,7 +234,7 @@ public bool readRawFile(string pathSource,string extension,ref Bitmap BitmapFile
 		if (rawFile.Length != 0)
 		{
 		for (int i = 0; i < rawFile.Length; i++)
-		  if (index < 8000)
+		  if (index < oricHiresSize)
 			hiresram[index++] = rawFile[i];
 
 		return true;
@@ -772,10 +772,10 @@ if (!((y < 0) || (y >= oricHiresHeight) || (x < 0) || (x >= oricHiresWith)))
 
 			
           // on calcule de quelle pixel dans l'octet il s'agit 
-          int indexBitMap = x%6;
+          int indexBitMap = x%HiresPixelPerByte;
 
 			// calcul sur quelle octet on se trouve
-          int   indexByte = y*40+x/6;
+          int   indexByte = y*40+x/HiresPixelPerByte;
 
 
           byte val=hiresRam[indexByte];
@@ -822,8 +822,8 @@ byte val;
 if ((y > -1) && (y < oricHiresHeight) && (x > -1) && (x < oricHiresWith))
       {
 
-            mask = Bitpos[x%6];
-            index = y*40+x/6;
+            mask = Bitpos[x%HiresPixelPerByte];
+            index = y*40+x/HiresPixelPerByte;
 
             val=hiresRam[index];
 
@@ -916,7 +916,7 @@ int rgbIndex = 0;
 ramindex = 0;
 bool blink=false;
  string bgcolor="", fgcolor="";
-for (int y = 0; y<200; y++)
+for (int y = 0; y<oricHiresHeight; y++)
 
   {
 
