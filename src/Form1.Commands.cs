@@ -924,17 +924,17 @@ namespace orichir
 
         private void lowToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            showGridIntencity = 32;
+            showGridIntensity = 32;
         }
 
         private void mediumToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            showGridIntencity = 64;
+            showGridIntensity = 64;
         }
 
         private void highToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            showGridIntencity = 128;
+            showGridIntensity = 128;
         }
 
         private void toolStripComboBoxDataGridViewNumericBaseMode_SelectedIndexChanged(object sender, EventArgs e)

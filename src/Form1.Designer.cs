@@ -25,7 +25,7 @@ namespace orichir {
             this.cBinaryArrayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.basicTextDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.importDataBlockToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.saveAsBinaryRowFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveAsBinaryRawFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.label_hires_x_pos = new System.Windows.Forms.Label();
             this.label_hires_y_pos = new System.Windows.Forms.Label();
             this.panelManifiedView = new System.Windows.Forms.Panel();
@@ -207,7 +207,7 @@ namespace orichir {
             // contextMenuStripDataGridView
             // 
             this.contextMenuStripDataGridView.ImageScalingSize = new System.Drawing.Size(32, 32);
-            this.contextMenuStripDataGridView.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.cutToolStripMenuItem, this.copyToolStripMenuItem, this.pasteToolStripMenuItem, this.eraseToolStripMenuItem, this.toolStripMenuItem2, this.toolStripMenuItemBitmapReverse, this.setInverseBitToolStripMenuItem, this.setBitmapBitToolStripMenuItem, this.toolStripMenuItem3, this.exportAsToolStripMenuItem, this.importDataBlockToolStripMenuItem, this.saveAsBinaryRowFileToolStripMenuItem });
+            this.contextMenuStripDataGridView.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.cutToolStripMenuItem, this.copyToolStripMenuItem, this.pasteToolStripMenuItem, this.eraseToolStripMenuItem, this.toolStripMenuItem2, this.toolStripMenuItemBitmapReverse, this.setInverseBitToolStripMenuItem, this.setBitmapBitToolStripMenuItem, this.toolStripMenuItem3, this.exportAsToolStripMenuItem, this.importDataBlockToolStripMenuItem, this.saveAsBinaryRawFileToolStripMenuItem });
             this.contextMenuStripDataGridView.Name = "contextMenuStripDataGridView";
             this.contextMenuStripDataGridView.Size = new System.Drawing.Size(401, 364);
             // 
@@ -308,12 +308,12 @@ namespace orichir {
             this.importDataBlockToolStripMenuItem.Visible = false;
             this.importDataBlockToolStripMenuItem.Click += new System.EventHandler(this.importDataBlockToolStripMenuItem_Click);
             // 
-            // saveAsBinaryRowFileToolStripMenuItem
+            // saveAsBinaryRawFileToolStripMenuItem
             // 
-            this.saveAsBinaryRowFileToolStripMenuItem.Name = "saveAsBinaryRowFileToolStripMenuItem";
-            this.saveAsBinaryRowFileToolStripMenuItem.Size = new System.Drawing.Size(400, 38);
-            this.saveAsBinaryRowFileToolStripMenuItem.Text = "Save as binary raw file";
-            this.saveAsBinaryRowFileToolStripMenuItem.Click += new System.EventHandler(this.saveAsBinaryRowFileToolStripMenuItem_Click);
+            this.saveAsBinaryRawFileToolStripMenuItem.Name = "saveAsBinaryRawFileToolStripMenuItem";
+            this.saveAsBinaryRawFileToolStripMenuItem.Size = new System.Drawing.Size(400, 38);
+            this.saveAsBinaryRawFileToolStripMenuItem.Text = "Save as binary raw file";
+            this.saveAsBinaryRawFileToolStripMenuItem.Click += new System.EventHandler(this.saveAsBinaryRawFileToolStripMenuItem_Click);
             // 
             // label_hires_x_pos
             // 

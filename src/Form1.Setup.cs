@@ -98,7 +98,7 @@ namespace orichir {
         private Font OricTerminalFont;
         private PrivateFontCollection pfc;
         private bool showGrid = false;
-        private int showGridIntencity = 128;
+        private int showGridIntensity = 128;
 
         private List<int> XvaluesFromColSelected;
         private List<int> YvaluesFromRowSelected;
@@ -286,7 +286,7 @@ namespace orichir {
         private ToolStripSplitButton toolStripButtonFloodFill;
         private ToolStripMenuItem texturedToolStripMenuItem;
         private ToolStripTextBox toolStripTextBoxCaptureCoord;
-        private ToolStripMenuItem saveAsBinaryRowFileToolStripMenuItem;
+        private ToolStripMenuItem saveAsBinaryRawFileToolStripMenuItem;
         private CheckBox checkBoxHideByteCursor;
         private ToolStripButton toolStripButton_char_capture_mode;
 

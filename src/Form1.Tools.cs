@@ -236,7 +236,7 @@ namespace orichir
         }
 
 
-        void saveAsBinaryRowFileToolStripMenuItem_Click(object sender, System.EventArgs e)
+        void saveAsBinaryRawFileToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             if (GridselectedBox.ElementsCount > 0)
             {

@@ -54,11 +54,11 @@ namespace orichir
                             // The grid overlay marks 6x8 cells in a checkerboard: rows whose top
                             // is a multiple of 16 shade the left cell of each 12-pixel pair and
                             // the other rows shade the right one, so neighbouring cells alternate.
-                            SolidBrush gridBrush = new SolidBrush(Color.FromArgb(showGridIntencity, 0, 0, 255));
+                            SolidBrush gridBrush = new SolidBrush(Color.FromArgb(showGridIntensity, 0, 0, 255));
                             
                             for (int i = 0; i < oricGraf.oricHiresHeight; i += 8)
                             {
-                                for (int j = 0; j < oricGraf.oricHiresWith; j += 12)
+                                for (int j = 0; j < oricGraf.oricHiresWidth; j += 12)
                                 {
                                     if (i % 16 == 0)
                                         gr.FillRectangle(gridBrush, new Rectangle(j, i, oricGraf.HiresPixelPerByte, 8));
@@ -305,7 +305,7 @@ namespace orichir
 
             // Alt with the arrow keys moves the drawing cursor by one pixel without moving the
             // grid's current cell, and never off the screen.
-            if (e.KeyCode == Keys.Right && e.Alt && currentXpos < oricGraf.oricHiresWith - 1)
+            if (e.KeyCode == Keys.Right && e.Alt && currentXpos < oricGraf.oricHiresWidth - 1)
             {
                 currentXpos++;
 
@@ -727,7 +727,7 @@ namespace orichir
                                 oricGraf.drawPixel(k, j, 0);
                             }
                         }
-                        if (k < OricG.oricHiresWith - 1) k++;
+                        if (k < OricG.oricHiresWidth - 1) k++;
                     }
                     if (j < OricG.oricHiresHeight - 1) j++;
                 }
@@ -802,7 +802,7 @@ namespace orichir
                     byte thresholdB = (byte)numericUpDown_Blue.Value;
 
                     // The preview is always 240 by 200, the size of the screen this grid edits.
-                    Bitmap previewBitmap = new Bitmap(oricGraf.oricHiresWith, oricGraf.oricHiresHeight, 0, System.Drawing.Imaging.PixelFormat.Format24bppRgb, System.IntPtr.Zero);
+                    Bitmap previewBitmap = new Bitmap(oricGraf.oricHiresWidth, oricGraf.oricHiresHeight, 0, System.Drawing.Imaging.PixelFormat.Format24bppRgb, System.IntPtr.Zero);
                     picturePictureFilePreview.Image?.Dispose();
                     picturePictureFilePreview.Image = previewBitmap;
 
@@ -815,7 +815,7 @@ namespace orichir
                         // In auto-size mode the source is sampled every width/240 and height/200
                         // pixels. A 480x400 picture takes every second pixel, while a picture
                         // smaller than the screen is read pixel for pixel.
-                        stepX = Math.Max(1, ImportedImageBitmap.Width / oricGraf.oricHiresWith);
+                        stepX = Math.Max(1, ImportedImageBitmap.Width / oricGraf.oricHiresWidth);
                         stepY = Math.Max(1, ImportedImageBitmap.Height / oricGraf.oricHiresHeight);
                     }
                     else
@@ -831,7 +831,7 @@ namespace orichir
                     for (int j = 0; j < oricGraf.oricHiresHeight; j++)
                     {
 
-                        for (int i = 0; i < oricGraf.oricHiresWith; i++)
+                        for (int i = 0; i < oricGraf.oricHiresWidth; i++)
                         {
                             // The bound follows the pixel read below, so screen pixels beyond
                             // the picture's edge stay black.

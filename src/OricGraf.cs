@@ -14,7 +14,7 @@ namespace orichir
     class OricGraf
     {
 
-        public int oricHiresWith = 240;
+        public int oricHiresWidth = 240;
         public int oricHiresHeight = 200;
 	public readonly int oricHiresSize = 8000;
 	public bool blinktime;
@@ -767,7 +767,7 @@ public int readBite(UInt32 byteAddress)
   public int getPixel(int x ,int y ,int rd)
     {
 
-if (!((y < 0) || (y >= oricHiresHeight) || (x < 0) || (x >= oricHiresWith)))
+if (!((y < 0) || (y >= oricHiresHeight) || (x < 0) || (x >= oricHiresWidth)))
       {
 
 			
@@ -819,7 +819,7 @@ public void drawPixel (int x, int y, byte rd)
 int mask;
 int index;
 byte val;
-if ((y > -1) && (y < oricHiresHeight) && (x > -1) && (x < oricHiresWith))
+if ((y > -1) && (y < oricHiresHeight) && (x > -1) && (x < oricHiresWidth))
       {
 
             mask = Bitpos[x%HiresPixelPerByte];

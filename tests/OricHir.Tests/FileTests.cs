@@ -158,7 +158,7 @@ namespace OricHir.Tests
                 // Mono's right click selects the one cell under the pointer before the menu opens.
                 Ui.Select(f, 20, 100);
                 Ui.Answer(Ui.Choose(path));
-                Ui.Get<ToolStripMenuItem>(f, "saveAsBinaryRowFileToolStripMenuItem").PerformClick();
+                Ui.Get<ToolStripMenuItem>(f, "saveAsBinaryRawFileToolStripMenuItem").PerformClick();
             });
             Assert.Equal(new byte[] { 1, 64, 64, 2 }, File.ReadAllBytes(path));
         }
