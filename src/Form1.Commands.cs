@@ -201,7 +201,7 @@ namespace orichir
                         { // in case of clipboard bigger than hires ram 
                             oricGraf.hiresRam[col + (40 * row)] = clipBoardByteArray[i];
                         }
-                        catch (Exception e)
+                        catch (Exception)
                         {
                         }
                     }

@@ -267,7 +267,6 @@ public bool readRawFile(string pathSource,string extension,ref Bitmap BitmapFile
 char[] tapeName = new char[16];
 
 
-     byte[] inbuffer = new byte[oricHiresSize];
 
 
      int iImageOffset=0;
@@ -555,9 +554,8 @@ public void tracerSegment(int x1, int y1, int x2, int y2) {
 //------------------------------------------------------------------------
 // Tracé de segment par l'algorithme de Bresenham pour toutes les directions
 //------------------------------------------------------------------------
-		int x, y, inc1,longueur, inc2;
+		int x, y, inc1, inc2;
 		int dx,d,dy;
-int ystep=1,err=0;
 dx = x2 - x1;
 dy = y2 - y1;
 y=y1;
