@@ -26,7 +26,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job19_Aic_AlternatesTheTwoColourAttributesOverTheScreen()
+        public void Aic_AlternatesTheTwoColourAttributesOverTheScreen()
         {
             Ui.Run(f =>
             {

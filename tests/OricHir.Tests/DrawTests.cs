@@ -19,7 +19,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job14_PixelMode_LeftClickSetsAPixelAndRightClickClearsIt()
+        public void PixelMode_LeftClickSetsAPixelAndRightClickClearsIt()
         {
             Ui.Run(f =>
             {
@@ -91,7 +91,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job15_GridOverlay_ShadesCellsAtEachIntensity()
+        public void GridOverlay_ShadesCellsAtEachIntensity()
         {
             Ui.Run(f =>
             {
@@ -111,7 +111,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job16_Zoom_MagnifiesTheScreen()
+        public void Zoom_MagnifiesTheScreen()
         {
             Ui.Run(f =>
             {
@@ -124,7 +124,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job17_Scroll_RowsBytesAndPixels()
+        public void Scroll_RowsBytesAndPixels()
         {
             Ui.Run(f =>
             {
@@ -168,7 +168,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job18_Pointer_CrossOrPixel_AndTheHiddenByteCursor()
+        public void Pointer_CrossOrPixel_AndTheHiddenByteCursor()
         {
             Ui.Run(f =>
             {

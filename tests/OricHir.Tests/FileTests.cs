@@ -17,7 +17,7 @@ namespace OricHir.Tests
         static byte[] Tape(byte[] header, byte[] screen) => header.Concat(Encoding.ASCII.GetBytes("PIC\0")).Concat(screen).ToArray();
 
         [Fact]
-        public void Job02_OpenTap_ParsesTheHeaderAndLoadsTheScreen()
+        public void OpenTap_ParsesTheHeaderAndLoadsTheScreen()
         {
             string path = Ui.TempFile("pic.tap");
             File.WriteAllBytes(path, Tape(Header, Picture()));
@@ -112,7 +112,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job03_SaveTap_WritesHeaderNameAndScreen()
+        public void SaveTap_WritesHeaderNameAndScreen()
         {
             string path = Ui.TempFile("scr.tap");
             Ui.Run(f =>
@@ -146,7 +146,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job10_SaveCopiedBlock_AsRawBinaryFile()
+        public void SaveCopiedBlock_AsRawBinaryFile()
         {
             string path = Ui.TempFile("block.bin");
             Ui.Run(f =>

@@ -8,7 +8,7 @@ namespace OricHir.Tests
     public class GridTests
     {
         [Fact]
-        public void Job04_EditByte_GoesIntoScreenMemoryAndTheScreen()
+        public void EditByte_GoesIntoScreenMemoryAndTheScreen()
         {
             Ui.Run(f =>
             {
@@ -63,7 +63,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job05_NumberMode_ShowsTheGridInDecimalHexOrBinary()
+        public void NumberMode_ShowsTheGridInDecimalHexOrBinary()
         {
             Ui.Run(f =>
             {
@@ -79,7 +79,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job06_CellInformation_ShowsTheCurrentCellInEveryMode()
+        public void CellInformation_ShowsTheCurrentCellInEveryMode()
         {
             Ui.Run(f =>
             {
@@ -113,7 +113,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job07_CopyAndPaste_ABlockOfBytes()
+        public void CopyAndPaste_ABlockOfBytes()
         {
             Ui.Run(f =>
             {
@@ -139,7 +139,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job09_ByteOperations_OnTheSelection()
+        public void ByteOperations_OnTheSelection()
         {
             Ui.Run(f =>
             {
@@ -155,7 +155,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job22_KeyboardInTheGrid_MovesTheCursorAndPressesThePen()
+        public void KeyboardInTheGrid_MovesTheCursorAndPressesThePen()
         {
             Ui.Run(f =>
             {

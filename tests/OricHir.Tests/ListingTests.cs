@@ -28,7 +28,7 @@ namespace OricHir.Tests
         static string Values(int from, int to) => string.Join(",", Enumerable.Range(from, to - from + 1));
 
         [Fact]
-        public void Job08_Listing_OfTheSelectedBlock()
+        public void Listing_OfTheSelectedBlock()
         {
             Ui.Run(f =>
             {

@@ -41,7 +41,7 @@ namespace OricHir.Tests
         static byte At(Form1 f, int col, int row) => Ui.Ram(f)[row * 40 + col];
 
         [Fact]
-        public void Job20_PictureTuning_AutoSizeOffsetAndThresholds()
+        public void PictureTuning_AutoSizeOffsetAndThresholds()
         {
             Ui.Run(f =>
             {

@@ -6,7 +6,7 @@ namespace OricHir.Tests
     public class QuitTests
     {
         [Fact]
-        public void Job23_Quit_AfterAConfirmation()
+        public void Quit_AfterAConfirmation()
         {
             Ui.Run(f =>
             {

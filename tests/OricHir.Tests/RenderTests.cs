@@ -7,7 +7,7 @@ namespace OricHir.Tests
     public class RenderTests
     {
         [Fact]
-        public void Job21_Rendering_OfInkPaperInverseAndBlink()
+        public void Rendering_OfInkPaperInverseAndBlink()
         {
             Ui.Run(f =>
             {

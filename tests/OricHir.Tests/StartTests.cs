@@ -8,7 +8,7 @@ namespace OricHir.Tests
     public class StartTests
     {
         [Fact]
-        public void Job01_Start_OpensOnAnEmptyScreenAndADecimalGrid()
+        public void Start_OpensOnAnEmptyScreenAndADecimalGrid()
         {
             Ui.Run(f =>
             {

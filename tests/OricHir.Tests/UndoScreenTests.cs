@@ -10,7 +10,7 @@ namespace OricHir.Tests
         static ToolStripButton Button(Form1 f, string name) => Ui.Get<ToolStripButton>(f, name);
 
         [Fact]
-        public void Job11_UndoAndRedo_FromToolbarAndEditMenu()
+        public void UndoAndRedo_FromToolbarAndEditMenu()
         {
             Ui.Run(f =>
             {
@@ -53,7 +53,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job12_Screens_KeepEachScreensBytes_AskingFirstWhenUndoWouldBeLost()
+        public void Screens_KeepEachScreensBytes_AskingFirstWhenUndoWouldBeLost()
         {
             Ui.Run(f =>
             {
@@ -83,7 +83,7 @@ namespace OricHir.Tests
         }
 
         [Fact]
-        public void Job13_NewScreen_ClearsTheScreenAfterAYes()
+        public void NewScreen_ClearsTheScreenAfterAYes()
         {
             Ui.Run(f =>
             {
