@@ -10,7 +10,7 @@ namespace orichir
     {
 
         /// <summary>
-        /// enum for various move
+        /// Moves the screen one step in the given direction.
         /// </summary>
         /// <param name="direction"></param>
         /// <param name="hires"></param>
@@ -79,28 +79,28 @@ namespace orichir
                 carryIn = false;
                 for (int i = hires.Length - 1; i >= 0; i--)
                 {
-                    int last = hires[i];
+                    int byteValue = hires[i];
                     carryOut = IsBitSet(hires[i], 5);
                     // Only bytes with bit 6 set are shifted. Any other byte is left as it is and
                     // breaks the carry chain, so no pixel moves across it.
-                    if (IsBitSet((byte)last, 6)) // pixels must have attribute 6. If not, do not display
+                    if (IsBitSet((byte)byteValue, 6)) // pixels must have attribute 6. If not, do not display
                     {
-                        bit7 = IsBitSet((byte)last, 7);
-                        bit6 = IsBitSet((byte)last, 6);
+                        bit7 = IsBitSet((byte)byteValue, 7);
+                        bit6 = IsBitSet((byte)byteValue, 6);
                         // Bits 7 and 6 are cleared before the shift so they cannot slide into
                         // other positions. They are then put back from the saved flags. For
                         // example, 0x61 (bits 6,5,0) becomes 0x42 and bit 5 is lost into the
                         // carry.
-                        last &= 127;
-                        last &= 191;
-                        last <<= 1;
-                        if (bit7) last = SetBitTo1(last, 7); else last = SetBitTo0(last, 7);
-                        if (bit6) last = SetBitTo1(last, 6); else last = SetBitTo0(last, 6);
+                        byteValue &= 127;
+                        byteValue &= 191;
+                        byteValue <<= 1;
+                        if (bit7) byteValue = SetBitTo1(byteValue, 7); else byteValue = SetBitTo0(byteValue, 7);
+                        if (bit6) byteValue = SetBitTo1(byteValue, 6); else byteValue = SetBitTo0(byteValue, 6);
                         // Bit 0 takes the bit 5 that was saved from the byte handled just before,
                         // which is the next byte in memory.
-                        if (carryIn) last = SetBitTo1(last, 0); else last = SetBitTo0(last, 0);
+                        if (carryIn) byteValue = SetBitTo1(byteValue, 0); else byteValue = SetBitTo0(byteValue, 0);
                         carryIn = carryOut;
-                        hires[i] = (byte)last;
+                        hires[i] = (byte)byteValue;
                     }
                     else
                     {
@@ -116,27 +116,27 @@ namespace orichir
                 carryIn = false;
                 for (int i = 0; i < hires.Length; i++)
                 {
-                    int last = hires[i];
+                    int byteValue = hires[i];
                     // The carry is read before the byte changes; the same holds for carryOut in the
                     // left shift. Reading it afterwards would carry the shifted value instead.
                     carryOut = IsBitSet(hires[i], 0);
-                    bit7 = IsBitSet((byte)last, 7);
-                    bit6 = IsBitSet((byte)last, 6);
-                    if (IsBitSet((byte)last, 6)) // pixels must have attribute 6. If not, do not display
+                    bit7 = IsBitSet((byte)byteValue, 7);
+                    bit6 = IsBitSet((byte)byteValue, 6);
+                    if (IsBitSet((byte)byteValue, 6)) // pixels must have attribute 6. If not, do not display
                     {
-                        last &= 127;
-                        last &= 191;
-                        last >>= 1;
-                        if (bit7) last = SetBitTo1(last, 7); else last = SetBitTo0(last, 7);
-                        if (bit6) last = SetBitTo1(last, 6); else last = SetBitTo0(last, 6);
+                        byteValue &= 127;
+                        byteValue &= 191;
+                        byteValue >>= 1;
+                        if (bit7) byteValue = SetBitTo1(byteValue, 7); else byteValue = SetBitTo0(byteValue, 7);
+                        if (bit6) byteValue = SetBitTo1(byteValue, 6); else byteValue = SetBitTo0(byteValue, 6);
                         // Bit 5 takes the bit 0 that was saved from the previous byte. For
                         // example, 0x41 becomes 0x40 with a carry of 1, and the next 0x40 becomes
                         // 0x60.
-                        if (carryIn) last = SetBitTo1(last, 5); else last = SetBitTo0(last, 5);
+                        if (carryIn) byteValue = SetBitTo1(byteValue, 5); else byteValue = SetBitTo0(byteValue, 5);
                         carryIn = carryOut;
                     }
                     else carryIn = false;
-                    hires[i] = (byte)last;
+                    hires[i] = (byte)byteValue;
                 }
             }
             // update everything
